@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using Facebook.Unity;
-using Stores;
 
 /// <summary>
 /// Fills the friends score list: live scores when signed in, otherwise five fixed sample rows.

@@ -1,8 +1,4 @@
 using UnityEngine;
-using TopDef.Constants;
-using TopDef.Enums;
-using TopDef.StaticData;
-using SytanixCommon;
 
 public partial class LevelService : Singleton<LevelService>
 {

@@ -1,9 +1,6 @@
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
-using OneSDK;
-using OneSDK.OneSDKUtility;
-using ItemStructures;
 
 public partial class LevelService : Singleton<LevelService>
 {

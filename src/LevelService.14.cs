@@ -1,4 +1,3 @@
-using MyStructures;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 

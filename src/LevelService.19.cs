@@ -1,21 +1,7 @@
 using UnityEngine;
-using SimpleJSON;
-using Util;
-using Enemies;
-using Characters;
-using UnitySteer.Helpers;
-using Achievements;
-using Util.Tutorial;
-using Levels.Lock;
 using UnityEngine.SceneManagement;
-using Util.Storage;
-using Scenes;
-using Util.TransitionEffect;
-using PowerUps;
-using Level;
-using ProductItems;
 
-public class LevelService : Singleton<LevelService>{
+public partial class LevelService : Singleton<LevelService>{
 	/// <summary>
 	/// Builds stage 75 and saves it. Every position is written as a base plus a small offset, and
 	/// only the sum is used, so (40 + 2, 35 + 3) places the object at (42, 38).

@@ -12,7 +12,7 @@ public partial class LevelService : Singleton<LevelService>
         // The last four integers rise from level to level: 3,3,4,5 here, then 3,4,4,5 for 9,
         // 4,4,4,5 for 10, 4,4,5,5 for 11, 4,5,5,5 for 12 and 5,5,5,5 for 13. Keep that order when
         // tuning one level so the series still rises.
-        LevelService.Level ll = new LevelService.Level(8, 40f, LevelType.Classic, 3, 3, 4, 5);
+        Level ll = new Level(8, 40f, LevelType.Classic, 3, 3, 4, 5);
         // The result of LevelTextsAdder is assigned back to ll, and every later call uses that
         // returned object. Calling it without the assignment, or after the placements, could leave
         // the texts and the units on different objects.
@@ -49,7 +49,7 @@ public partial class LevelService : Singleton<LevelService>
     /// </summary>
     private void Level009()
     {
-        LevelService.Level ll = new LevelService.Level(9, 60f, LevelType.Classic, 3, 4, 4, 5);
+        Level ll = new Level(9, 60f, LevelType.Classic, 3, 4, 4, 5);
         ll = this.LevelTextsAdder(ll);
         // The mortar and the air thrower in level 10 are the only buildings here given
         // UnitDirection.Right. Everything else passes None.
@@ -140,7 +140,7 @@ public partial class LevelService : Singleton<LevelService>
     /// </summary>
     private void Level010()
     {
-        LevelService.Level ll = new LevelService.Level(10, 30f, LevelType.Classic, 4, 4, 4, 5);
+        Level ll = new Level(10, 30f, LevelType.Classic, 4, 4, 4, 5);
         ll = this.LevelTextsAdder(ll);
         this.AddEnemyBuilding(ll, EnemyBuildingType.GoblinTree01, new Vector2(4f, 54f), UnitDirection.None, 1, null);
         this.AddEnemyBuilding(ll, EnemyBuildingType.GoblinTree02, new Vector2(12f, 50f), UnitDirection.None, 1, null);
@@ -183,7 +183,7 @@ public partial class LevelService : Singleton<LevelService>
     private void Level011()
     {
         // Level 11 places a GoblinMainBuilding rather than the GoblinBase used in levels 8 and 9.
-        LevelService.Level ll = new LevelService.Level(11, 35f, LevelType.Classic, 4, 4, 5, 5);
+        Level ll = new Level(11, 35f, LevelType.Classic, 4, 4, 5, 5);
         ll = this.LevelTextsAdder(ll);
         this.AddEnemyBuilding(ll, EnemyBuildingType.GoblinTree01, new Vector2(4f, 22f), UnitDirection.None, 1, null);
         this.AddEnemyBuilding(ll, EnemyBuildingType.GoblinMainBuilding, new Vector2(22f, 50f), UnitDirection.None, 1, null);
@@ -208,7 +208,7 @@ public partial class LevelService : Singleton<LevelService>
     {
         // Level 12 has no GoblinBase or GoblinMainBuilding; its buildings are side fences, a
         // tower, a knife base and scenery.
-        LevelService.Level ll = new LevelService.Level(12, 30f, LevelType.Classic, 4, 5, 5, 5);
+        Level ll = new Level(12, 30f, LevelType.Classic, 4, 5, 5, 5);
         ll = this.LevelTextsAdder(ll);
         // The side fences form two columns of three, at x 33 and x 11. Each column steps by 5 from
         // y 23 to 33, on either side of the knife goblin at x 22.
@@ -238,7 +238,7 @@ public partial class LevelService : Singleton<LevelService>
     {
         // Level 13 places no enemy units, only buildings and traps. All four trailing integers are
         // 5.
-        LevelService.Level ll = new LevelService.Level(13, 30f, LevelType.Classic, 5, 5, 5, 5);
+        Level ll = new Level(13, 30f, LevelType.Classic, 5, 5, 5, 5);
         ll = this.LevelTextsAdder(ll);
         this.AddEnemyBuilding(ll, EnemyBuildingType.GoblinArcherTower, new Vector2(8f, 24f), UnitDirection.None, 1, null);
         // GoblinArcherTrench appears only in this level. It sits at x 40, y 48, above the stakes

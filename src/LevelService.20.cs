@@ -1,17 +1,10 @@
-using ZenlaVik;
 using Facebook.Unity;
-using Stores;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.Networking;
 using UnityEngine.Purchasing;
 using UnityEngine.SocialPlatforms.Impl;
 using UnityEngine.UI;
-using InternalUtils.Audio;
-using LudiqUtils;
-using NodesUtils;
-using PData;
-using Story;
 using UnityEngine.Advertisements;
 using Random = UnityEngine.Random;
 

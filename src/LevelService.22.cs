@@ -1,5 +1,4 @@
 using System;
-using Zentelix;
 using UnityEngine;
 using Random = UnityEngine.Random;
 

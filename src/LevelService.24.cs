@@ -7,7 +7,7 @@ using Random = UnityEngine.Random;
 /// passed to the Level constructor matches the method name, so a copied method must have both
 /// changed together or two definitions will claim the same level.
 /// </summary>
-public class LevelService : Singleton<LevelService> {
+public partial class LevelService : Singleton<LevelService> {
 	private void Level097() {
 		// Constructor arguments as used here: level number 97, an 80 second time limit, the
 		// classic type, then three values of 33 each and a final 5. The three middle values differ

@@ -1,4 +1,3 @@
-using Sydelio;
 using UnityEngine;
 
 public partial class LevelService : Singleton<LevelService>

@@ -23,7 +23,7 @@ public partial class LevelService : Singleton<LevelService>
     /// <summary>
     /// Appends to level.enemies, so calling twice with the same arguments places two enemies.
     /// </summary>
-    void AddEnemy(Level level, EnemyType enemyType, Vector2 position, int levelNo,EnemyAiType1 aiType1)
+    void AddEnemy(Level level, EnemyType enemyType, Vector2 position, int levelNo = 1,EnemyAiType1 aiType1 = EnemyAiType1.Follower)
     {
         LevelEnemy enemy = new LevelEnemy();
         enemy.type = enemyType;
@@ -44,7 +44,7 @@ public partial class LevelService : Singleton<LevelService>
     /// <param name="position">Position of the EnemyBuilding</param>
     /// <param name="direction">Direction of the EnemyBuilding</param>
     /// <param name="summonEnemy">Enemy Which will be summoned by Enemy Building which will be null by default If Enemy Building doesn't summon</param>
-    void AddEnemyBuilding(Level level, EnemyBuildingType enemyBuildingType, Vector2 position, UnitDirection direction, int levelNo, LevelEnemy summonEnemy=null, WayPointDirection wpDirection=WayPointDirection.None)
+    void AddEnemyBuilding(Level level, EnemyBuildingType enemyBuildingType, Vector2 position, UnitDirection direction = UnitDirection.None, int levelNo = 1, LevelEnemy summonEnemy=null, WayPointDirection wpDirection=WayPointDirection.None)
     {
         
         LevelEnemyBuilding enemyBuildingLevel =new LevelEnemyBuilding();
@@ -72,7 +72,7 @@ public partial class LevelService : Singleton<LevelService>
     /// <summary>
     /// Appends a trap to level.enemyTraps; duplicates are kept.
     /// </summary>
-    void AddEnemyTrap(Level level, EnemyTrapType enemyTrapType, Vector2 position, UnitDirection direction, int levelNo)
+    void AddEnemyTrap(Level level, EnemyTrapType enemyTrapType, Vector2 position, UnitDirection direction = UnitDirection.None, int levelNo = 1)
     {
         LevelEnemyTrap enemyTrapLevel = new LevelEnemyTrap();
         enemyTrapLevel.type = enemyTrapType;

@@ -1,7 +1,5 @@
 using UnityEngine;
 
-using SkyWarDefense.Managers;
-using SkyWarDefense.Constant;
 
 public partial class LevelService : Singleton<LevelService> {
 

@@ -2,7 +2,6 @@ using UnityEngine;
 using UnityEngine.Advertisements;
 using System;
 using Random = UnityEngine.Random;
-using Stores;
 using UnityEngine.Networking;
 
 public partial class LevelService : Singleton<LevelService> {

@@ -1,14 +1,9 @@
-using ElnoRa.Buildings;
-using ElnoRa.ConstValues;
-using ElnoRa.Traps;
 using System;
 using UnityEngine;
 using UnityEngine.Advertisements;
 using UnityEngine.Purchasing;
 using Random = UnityEngine.Random;
 
-namespace ElnoRa
-{
     public partial class LevelService : Singleton<LevelService>
     {
 		/// <summary>
@@ -251,4 +246,3 @@ namespace ElnoRa
 			Save(level);
 		}
 	}
-}

@@ -1,0 +1,4 @@
+public enum AchievementType
+{
+    Collect100Coin
+}

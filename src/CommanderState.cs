@@ -1,0 +1,10 @@
+public enum CommanderState
+{
+    Idle,
+    Attack,
+    Charge,
+    Angry,
+    Happy,
+    Laugh,
+    Sad
+}

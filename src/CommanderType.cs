@@ -1,0 +1,6 @@
+public enum CommanderType
+{
+    None,
+    Viking,
+    Wizard
+}

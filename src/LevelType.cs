@@ -1,0 +1,6 @@
+public enum LevelType
+{
+    Classic,
+    Normal,
+    Nirvana
+}

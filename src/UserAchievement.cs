@@ -1,0 +1,6 @@
+[System.Serializable]
+public class UserAchievement
+{
+    public AchievementType type;
+    public bool isUnlocked;
+}

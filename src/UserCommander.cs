@@ -1,0 +1,6 @@
+[System.Serializable]
+public class UserCommander
+{
+    public CommanderType type;
+    public int levelNo = 1;
+}

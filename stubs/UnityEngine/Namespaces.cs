@@ -1,0 +1,11 @@
+// Namespaces the game's files import without using a member from them: the stand-in keeps each
+// one present with an internal marker, and adds nothing public.
+namespace UnityEngine.Networking { internal static class NamespaceMarker { } }
+namespace UnityEngine.Purchasing { internal static class NamespaceMarker { } }
+namespace UnityEngine.SocialPlatforms.Impl { internal static class NamespaceMarker { } }
+namespace UnityEngine.UI { internal static class NamespaceMarker { } }
+namespace UnityEngine.SceneManagement { internal static class NamespaceMarker { } }
+namespace UnityEngine.Advertisements { internal static class NamespaceMarker { } }
+namespace UnityEngine.Events { internal static class NamespaceMarker { } }
+namespace UnityEngine.EventSystems { internal static class NamespaceMarker { } }
+namespace UnityEngine.Analytics { internal static class NamespaceMarker { } }

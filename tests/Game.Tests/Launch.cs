@@ -1,0 +1,34 @@
+using System;
+using System.IO;
+using UnityEngine;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+/// <summary>
+/// Starts the game's code as the program does, on a fresh engine and a save folder of the test's own.
+/// </summary>
+static class Launch
+{
+    public static string NewSaveFolder()
+    {
+        var dir = Path.Combine(Path.GetTempPath(), "game-tests", Guid.NewGuid().ToString("N"));
+        Directory.CreateDirectory(dir);
+        return dir;
+    }
+
+    /// <summary>A fresh engine over the given save folder (a restart keeps the folder).</summary>
+    public static void Restart(string saveFolder)
+    {
+        Runtime.Reset();
+        Application.SetPersistentDataPath(saveFolder);
+    }
+
+    /// <summary>What the splash screen starts at launch, then the first frame.</summary>
+    public static void Startup()
+    {
+        var startup = Singleton<StartupService>.Instance;
+        Runtime.Step();
+        Assert.Empty(Runtime.Errors);
+    }
+}
