@@ -6,6 +6,5 @@ namespace UnityEngine.SocialPlatforms.Impl { internal static class NamespaceMark
 namespace UnityEngine.UI { internal static class NamespaceMarker { } }
 namespace UnityEngine.SceneManagement { internal static class NamespaceMarker { } }
 namespace UnityEngine.Advertisements { internal static class NamespaceMarker { } }
-namespace UnityEngine.Events { internal static class NamespaceMarker { } }
 namespace UnityEngine.EventSystems { internal static class NamespaceMarker { } }
 namespace UnityEngine.Analytics { internal static class NamespaceMarker { } }

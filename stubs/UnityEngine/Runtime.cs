@@ -51,6 +51,9 @@ namespace UnityEngine
             if (go.activeInHierarchy) Activate(go);
         }
 
+        /// <summary>Adds an object built by a scene load; the loader activates the roots afterwards.</summary>
+        public static void Adopt(GameObject go) => objects.Add(go);
+
         public static IEnumerable<GameObject> LiveObjects() => objects.Where(o => o.IsAlive).ToList();
 
         // ---- Messages ----------------------------------------------------------------------
