@@ -23,7 +23,7 @@ namespace UnityEngine
         /// <summary>Exceptions thrown by game code inside messages and coroutines, logged as Unity does.</summary>
         public static readonly List<Exception> Errors = new List<Exception>();
 
-        /// <summary>Hooks the other parts of the stand-in add to the frame (physics, input).</summary>
+        /// <summary>Hooks the other parts of the stand-in add to the frame (physics, input); kept across Reset.</summary>
         public static event Action BeforeUpdate, AfterFrame;
 
         public static bool InFrame { get; private set; }
@@ -37,7 +37,6 @@ namespace UnityEngine
                 go.destroyed = true;
             }
             objects.Clear(); pendingStart.Clear(); coroutines.Clear(); destroyQueue.Clear(); Errors.Clear();
-            BeforeUpdate = null; AfterFrame = null;
             Time.Reset();
             Random.source = new System.Random(12345);
             PlayerPrefs.Reload();
