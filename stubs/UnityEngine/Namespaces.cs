@@ -3,8 +3,3 @@
 namespace UnityEngine.Networking { internal static class NamespaceMarker { } }
 namespace UnityEngine.Purchasing { internal static class NamespaceMarker { } }
 namespace UnityEngine.SocialPlatforms.Impl { internal static class NamespaceMarker { } }
-namespace UnityEngine.UI { internal static class NamespaceMarker { } }
-namespace UnityEngine.SceneManagement { internal static class NamespaceMarker { } }
-namespace UnityEngine.Advertisements { internal static class NamespaceMarker { } }
-namespace UnityEngine.EventSystems { internal static class NamespaceMarker { } }
-namespace UnityEngine.Analytics { internal static class NamespaceMarker { } }
