@@ -1,0 +1,11 @@
+public enum PublishType
+{
+    Release,
+    Demo,
+    Test
+}
+
+public enum Platform
+{
+    Android
+}

@@ -1,0 +1,8 @@
+public enum SceneType
+{
+    SplashScene,
+    MenuScene,
+    MapScene,
+    GameScene,
+    TestScene
+}
