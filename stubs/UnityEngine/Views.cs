@@ -104,7 +104,8 @@ namespace UnityEngine
             var fields = Serialization.Fields(target.GetType());
             foreach (var prop in json.EnumerateObject())
             {
-                if (prop.Name == "type" || prop.Name == "class") continue;
+                // "type" names a view component's class; on a data asset it is a field like any other.
+                if (prop.Name == "class" || (prop.Name == "type" && target is Component)) continue;
                 var field = fields.FirstOrDefault(f => f.Name == prop.Name);
                 if (field != null)
                 {
