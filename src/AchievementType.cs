@@ -1,4 +1,5 @@
 public enum AchievementType
 {
-    Collect100Coin
+    Collect100Coin,
+    Collect1000Coin
 }

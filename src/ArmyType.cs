@@ -11,3 +11,14 @@ public enum ArmyType
     WizardArmy,
     ComingSoon1
 }
+
+/// <summary>
+/// No army building or trap is in the game's data yet; the services that read them take these.
+/// </summary>
+public enum ArmyBuildingType
+{
+}
+
+public enum ArmyTrapType
+{
+}

@@ -9,5 +9,8 @@ public enum PowerUpType
     Plus10Seconds,
     Ability_Viking,
     Ability_Wizard,
-    GoblinBossFireBall
+    GoblinBossFireBall,
+    ArmyHeal,
+    Freeze,
+    Lightning
 }

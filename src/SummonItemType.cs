@@ -1,0 +1,5 @@
+public enum SummonItemType
+{
+    Army,
+    PowerUp
+}
