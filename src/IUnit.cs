@@ -10,4 +10,5 @@ public interface IUnit
     UnitState state { get; set; }
     UnitDirection direction { get; set; }
     UnitType unitType { get; set; }
+    string name { get; set; }
 }
