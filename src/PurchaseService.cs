@@ -1,0 +1,51 @@
+// Billing stand-in: there is no store behind the game's in-app purchases. Every purchase answers
+// unpaid (OnPurchaseFailed) and credits nothing; only a test's own call to ProcessPurchase, the
+// store's approval, credits the pack's gold.
+using System.Collections.Generic;
+using UnityEngine;
+
+/// <summary>
+/// Sells the four gold packs; indexes 0..3 are GoldSmallPile, GoldMediumPile, GoldBigPile and
+/// GoldChest, as the shop's items ask for them.
+/// </summary>
+public class PurchaseService : Singleton<PurchaseService>
+{
+    public List<PurchaseProduct> productList = new List<PurchaseProduct>
+    {
+        new PurchaseProduct { id = "GoldSmallPile", gold = 500, priceString = "$0.99" },
+        new PurchaseProduct { id = "GoldMediumPile", gold = 1200, priceString = "$1.99" },
+        new PurchaseProduct { id = "GoldBigPile", gold = 3000, priceString = "$4.99" },
+        new PurchaseProduct { id = "GoldChest", gold = 7000, priceString = "$9.99" },
+    };
+
+    /// <summary>
+    /// Starts the purchase of a pack; the store answers that it is unpaid.
+    /// </summary>
+    public void BuyConsumable(int productIndex)
+    {
+        if (productIndex < 0 || productIndex >= productList.Count)
+        {
+            Debug.Log("Purchase failed: no product " + productIndex);
+            return;
+        }
+        OnPurchaseFailed(productList[productIndex], "unpaid");
+    }
+
+    private void OnPurchaseFailed(PurchaseProduct product, string reason)
+    {
+        Debug.Log("Purchase failed: " + product.id + ", " + reason);
+    }
+
+    /// <summary>
+    /// The store's approval of a paid pack: credits its gold to the player and saves. Nothing in
+    /// the game can give it; only a test calls it.
+    /// </summary>
+    internal void ProcessPurchase(int productIndex)
+    {
+        PurchaseProduct product = productList[productIndex];
+        UserService userService = Singleton<UserService>.Instance;
+        userService.user.totalGold += product.gold;
+        userService.Save(userService.user);
+        Debug.Log("Purchase approved: " + product.id + ", " + product.gold + " gold");
+    }
+}
