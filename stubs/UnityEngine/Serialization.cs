@@ -18,9 +18,8 @@ namespace UnityEngine
         {
             if (fieldCache.TryGetValue(type, out var cached)) return cached;
             var chain = new List<Type>();
-            for (var t = type; t != null && t != typeof(object) && t.Assembly != typeof(Object).Assembly; t = t.BaseType)
+            for (var t = type; t != null && t != typeof(object); t = t.BaseType)
                 chain.Insert(0, t);
-            if (type.Assembly == typeof(Object).Assembly && type.IsValueType) chain.Add(type);
             var fields = chain.SelectMany(t => t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
                 .Where(f => !f.IsInitOnly && !f.IsDefined(typeof(NonSerializedAttribute), false) && (f.IsPublic || f.IsDefined(typeof(SerializeField), false)) && IsSerializable(f.FieldType))
                 .ToArray();
