@@ -25,6 +25,7 @@ namespace UnityEngine
 
         /// <summary>Hooks the other parts of the stand-in add to the frame (physics, input); kept across Reset.</summary>
         public static event Action BeforeUpdate, AfterFrame;
+        static Runtime() { BeforeUpdate += Input.NextFrame; BeforeUpdate += Physics2D.Simulate; AfterFrame += Input.EndFrame; }
 
         public static bool InFrame { get; private set; }
 
