@@ -12,7 +12,7 @@ public class AnimationService : Singleton<AnimationService>
     /// Fires the trigger named exactly like the AnimationType member and is silently skipped if the
     /// controller lacks it. animationSpeed records the requested speed even when animator is null.
     /// </summary>
-    public void PlayAnimation(Animator animator, AnimationType animationType, float Speed)
+    public void PlayAnimation(Animator animator, AnimationType animationType, float Speed = 1f)
     {
         animationSpeed = Speed;
         

@@ -26,6 +26,25 @@ public static class Extentions
         }
     }
 
+    /// <summary>
+    /// One world unit in the way a unit faces; none for a unit that faces no way.
+    /// </summary>
+    public static Vector2 DirectionVector(UnitDirection direction)
+    {
+        switch (direction)
+        {
+            case UnitDirection.Up: return Vector2.up;
+            case UnitDirection.Down: return Vector2.down;
+            case UnitDirection.Left: return Vector2.left;
+            case UnitDirection.Right: return Vector2.right;
+            case UnitDirection.UpRight: return new Vector2(0.7071f, 0.7071f);
+            case UnitDirection.UpLeft: return new Vector2(-0.7071f, 0.7071f);
+            case UnitDirection.DownRight: return new Vector2(0.7071f, -0.7071f);
+            case UnitDirection.DownLeft: return new Vector2(-0.7071f, -0.7071f);
+            default: return Vector2.zero;
+        }
+    }
+
     public static void SetTransparency(this Image image, float alpha)
     {
         Color color = image.color;

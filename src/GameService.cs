@@ -83,23 +83,11 @@ public class GameService : Singleton<GameService>
         {
             return;
         }
-        body.velocity += DirectionVector(direction) * force;
+        body.velocity += Extentions.DirectionVector(direction) * force;
     }
 
     public Vector3 FindScreenPointOfObject(Vector3 worldPos)
     {
         return Camera.main.WorldToScreenPoint(worldPos);
-    }
-
-    private static Vector2 DirectionVector(UnitDirection direction)
-    {
-        switch (direction)
-        {
-            case UnitDirection.Up: return Vector2.up;
-            case UnitDirection.Down: return Vector2.down;
-            case UnitDirection.Left: return Vector2.left;
-            case UnitDirection.Right: return Vector2.right;
-            default: return Vector2.zero;
-        }
     }
 }

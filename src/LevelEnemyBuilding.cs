@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using UnityEngine;
 
 [System.Serializable]
@@ -8,6 +9,8 @@ public class LevelEnemyBuilding {
     /// </summary>
     public int levelNo = 1;
     public LevelEnemy summonEnemy; //soldier are summoned by building
+    public List<Transform> summonPoints = new List<Transform>();
+    public float summonInterval;
     public EnemyBuildingType type;
     public EnemyBuildingAiType1 aiType1;
     public EnemyBuildingAiType2 aiType2;

@@ -13,6 +13,8 @@ public class UserService : Singleton<UserService>
     private const int StartEnergy = 5;
 
     public UserData user;
+    /// <summary>The chosen commander, read when the record loads and replaced when the player picks another.</summary>
+    public Commander commander;
 
     void Awake()
     {
@@ -20,6 +22,10 @@ public class UserService : Singleton<UserService>
         if (user == null)
         {
             PrepareData();
+        }
+        if (user.commanderType != CommanderType.None)
+        {
+            commander = Singleton<CommanderService>.Instance.Read(user.commanderType);
         }
     }
 
@@ -36,6 +42,7 @@ public class UserService : Singleton<UserService>
             user.energy = StartEnergy;
             user.maxEnergy = StartEnergy;
             user.language = Language.English;
+            user.commanderType = CommanderType.Viking;
         }
         for (int id = 1; id <= LevelCount; id++)
         {

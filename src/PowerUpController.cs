@@ -1,0 +1,98 @@
+using System.Collections;
+using UnityEngine;
+
+/// <summary>
+/// On the battle's Controllers object: uses the power-up chosen in the summon bar. An instant one
+/// acts at once; a dragged one is aimed with the finger through the InputManager and strikes where
+/// it is released; a summoned one comes from its summon icon on a bridge.
+/// </summary>
+public class PowerUpController : MonoBehaviour
+{
+    private const float ExtraSeconds = 10f;
+
+    public PowerUp powerUp;
+    public bool isPowerUpReady = true;
+    public TutorialObjective3 tObjective;
+    private Game game;
+    private UserService userService;
+
+    void Awake()
+    {
+        game = Singleton<Game>.Instance;
+        userService = Singleton<UserService>.Instance;
+    }
+
+    public IEnumerator UsePowerUp(PowerUp powerUp)
+    {
+        this.powerUp = powerUp;
+        isPowerUpReady = false;
+        switch (powerUp.useType)
+        {
+            case PowerUpUseType.Instant:
+                UseInstant();
+                ReducePowerUpCount();
+                isPowerUpReady = true;
+                break;
+            case PowerUpUseType.Dragg:
+                GetComponent<InputManager>().InitializePowerUp(this);
+                yield return new WaitUntil(() => !GetComponent<InputManager>().isDragOn);
+                isPowerUpReady = true;
+                break;
+            default:
+                isPowerUpReady = true;
+                break;
+        }
+    }
+
+    private void UseInstant()
+    {
+        if (powerUp.type == PowerUpType.Plus10Seconds)
+        {
+            Singleton<CountdownService>.Instance.secondsLeft += ExtraSeconds;
+        }
+        else
+        {
+            foreach (GameObject army in game.armies.ToArray())
+            {
+                var armyController = army != null ? army.GetComponent<ArmyController>() : null;
+                if (armyController != null)
+                {
+                    armyController.GetHeal(powerUp.attackPoint);
+                }
+            }
+        }
+    }
+
+    /// <summary>
+    /// Strikes the enemies within the power-up's range of where it was dropped; a healing one heals
+    /// the armies there instead.
+    /// </summary>
+    public void DragAttack(Vector3 position, GameObject hitTemplate)
+    {
+        if (powerUp.type == PowerUpType.AreaHeal)
+        {
+            foreach (Collider2D collider in Singleton<GameService>.Instance.CollidersInRange(powerUp.attackRange, position, Constants.allAlliesUnitMask))
+            {
+                var armyController = collider.GetComponentInParent<ArmyController>();
+                if (armyController != null)
+                {
+                    armyController.GetHeal(powerUp.attackPoint);
+                }
+            }
+        }
+        else
+        {
+            Singleton<GameService>.Instance.AreaDamage(position, powerUp.attackRange, powerUp.attackPoint, Constants.allEnemiesLayerMask);
+        }
+    }
+
+    public void ReducePowerUpCount()
+    {
+        UserPowerUp userPowerUp = userService.getUserPowerUp(powerUp.type);
+        if (userPowerUp != null && userPowerUp.count > 0)
+        {
+            userPowerUp.count--;
+            userService.Save(userService.user);
+        }
+    }
+}
