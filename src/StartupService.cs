@@ -1,9 +1,10 @@
 using UnityEngine;
 
 /// <summary>
-/// Started by the splash screen at launch: loads the player's record, builds the language tables
-/// that the level texts read, then starts the level service, whose Start builds and stores the
-/// levels.
+/// Started by the splash screen at launch: loads the player's record (prepared on the first run),
+/// builds the language tables that the level texts read, starts the level service, whose Start
+/// builds and stores the levels, and the services that run for the whole game: the one-second
+/// countdown tick, which refills energy and the ad button, the energy service and the ads.
 /// </summary>
 public class StartupService : Singleton<StartupService>
 {
@@ -12,5 +13,9 @@ public class StartupService : Singleton<StartupService>
         UserService userService = Singleton<UserService>.Instance;
         LanguageController languageController = LanguageController.Instance;
         LevelService levelService = Singleton<LevelService>.Instance;
+        // The energy and ad services start before the countdown, whose first tick reads them.
+        EnergyService energyService = Singleton<EnergyService>.Instance;
+        AdService adService = Singleton<AdService>.Instance;
+        CountdownService countdownService = Singleton<CountdownService>.Instance;
     }
 }

@@ -98,6 +98,8 @@ public sealed class Host
         if (t != null && t.enabled && t.text.Length > 0) parts.Add("\"" + t.text.Replace("\n", " ") + "\"");
         var button = go.GetComponent<Button>();
         if (button != null && button.enabled) parts.Add(button.interactable ? "[button]" : "[button, disabled]");
+        var captions = button != null ? Labels(go) : new List<Transform>();
+        foreach (var caption in captions) parts.Add("\"" + caption.GetComponent<Text>().text + "\"");
         var toggle = go.GetComponent<Toggle>();
         if (toggle != null && toggle.enabled) parts.Add(toggle.isOn ? "[x] toggle" : "[ ] toggle");
         var slider = go.GetComponent<Slider>();
@@ -112,8 +114,13 @@ public sealed class Host
         bool shown = parts.Count > 0;
         if (shown) text.Append(new string(' ', depth * 2)).Append(label).Append(": ").AppendLine(string.Join(" ", parts));
         foreach (Transform child in go.transform)
-            if (child.gameObject.activeSelf) Describe(child.gameObject, shown ? depth + 1 : depth, labels, text);
+            if (child.gameObject.activeSelf && !captions.Contains(child)) Describe(child.gameObject, shown ? depth + 1 : depth, labels, text);
     }
+
+    /// <summary>A button's caption: its direct children that hold only a text.</summary>
+    static List<Transform> Labels(GameObject button) =>
+        button.transform.children.Where(c => c.gameObject.activeSelf && c.childCount == 0
+            && c.GetComponent<Text>() != null && c.gameObject.components.Count == 2).ToList();
 
     // ---- click, type ---------------------------------------------------------------------
     static GameObject Find(string name)

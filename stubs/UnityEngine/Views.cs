@@ -19,6 +19,7 @@ namespace UnityEngine
         {
             if (types == null || !types.ContainsKey(name))
             {
+                LoadProgramAssemblies();
                 types = new Dictionary<string, Type>();
                 foreach (var asm in AppDomain.CurrentDomain.GetAssemblies())
                 {
@@ -29,6 +30,21 @@ namespace UnityEngine
                 }
             }
             return types.TryGetValue(name, out var type) ? type : throw new UnityException("Unknown class in a view or asset: " + name);
+        }
+
+        /// <summary>The scripts' assemblies beside the program, which may not be loaded before a first scene.</summary>
+        static void LoadProgramAssemblies()
+        {
+            var loadedNames = new HashSet<string>(AppDomain.CurrentDomain.GetAssemblies().Select(a => a.GetName().Name));
+            foreach (var file in System.IO.Directory.GetFiles(AppContext.BaseDirectory, "*.dll"))
+            {
+                try
+                {
+                    var assemblyName = AssemblyName.GetAssemblyName(file);
+                    if (loadedNames.Add(assemblyName.Name)) Assembly.Load(assemblyName);
+                }
+                catch (BadImageFormatException) { }
+            }
         }
 
         /// <summary>A prefab: built outside any scene (no messages), then copied by Instantiate.</summary>

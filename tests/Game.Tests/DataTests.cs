@@ -153,6 +153,11 @@ public class DataTests
         AssertSortedBy(commanders.ReadAll(), c => (int)c.type);
         AssertSortedBy(shops.ReadAll(), s => (int)s.type);
         Assert.Equal(Enum.GetValues(typeof(ShopType)).Length, shops.ReadAll().Count);
+
+        // The achievements, in type order, each later one depending on the one before it.
+        var achievements = Singleton<AchievementService>.Instance.achievements;
+        Assert.Equal(Enum.GetValues(typeof(AchievementType)).Cast<AchievementType>(), achievements.Select(a => a.type));
+        Assert.Contains(AchievementType.Collect100Coin, achievements.Single(a => a.type == AchievementType.Collect1000Coin).dependencies);
     }
 
     [Fact]

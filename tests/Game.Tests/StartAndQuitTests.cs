@@ -1,0 +1,67 @@
+using System.IO;
+using UnityEngine;
+using Xunit;
+
+/// <summary>The program's start and its end, driven through the player as a person plays.</summary>
+public class StartAndQuitTests
+{
+    static Host Play(string saveFolder)
+    {
+        Launch.Restart(saveFolder);
+        var host = new Host(TextWriter.Null);
+        host.Start("SplashScene");
+        return host;
+    }
+
+    [Fact]
+    public void TheSplashLeadsToTheMenuWithTheNewPlayersGoldAndEnergyAndASecondStartKeepsTheRecord()
+    {
+        var folder = Launch.NewSaveFolder();
+        var host = Play(folder);
+        var splash = host.Show();
+        Assert.Contains("== SplashScene ==", splash);
+        Assert.Contains("LoadingText: \"loading..\"", splash);
+        Assert.Contains("Slider: slider", splash);
+
+        host.Execute("wait 3");
+
+        var menu = host.Show();
+        Assert.Contains("== MenuScene ==", menu);
+        Assert.Contains("PlayButton: [button]", menu);
+        Assert.Contains("OptionsButton: [button]", menu);
+        Assert.Contains("ShopButton: [button]", menu);
+        Assert.Contains("GoldText: \"500\"", menu);
+        Assert.Contains("EnergyText: \"5\"", menu);
+        Assert.Contains("EnergyMaxText: \"5\"", menu);
+        var users = UserService.Instance;
+        users.user.totalGold = 120;
+        users.Save(users.user);
+        host.Execute("wait 0.1");
+        Assert.Empty(Runtime.Errors);
+
+        host = Play(folder);
+        host.Execute("wait 3");
+
+        Assert.Contains("GoldText: \"120\"", host.Show());
+    }
+
+    [Fact]
+    public void TheExitPanelOpensFromTheButtonOrEscapeNoHidesItAndYesEndsTheProgram()
+    {
+        var host = Play(Launch.NewSaveFolder());
+        host.Execute("wait 3");
+
+        host.Execute("click ExitButton");
+        Assert.Contains("YesButton: [button]", host.Show());
+        Assert.True(host.Execute("click NoButton"));
+        Assert.DoesNotContain("YesButton", host.Show());
+
+        host = Play(Launch.NewSaveFolder());
+        host.Execute("wait 3");
+        host.Execute("key Escape");
+        Assert.Contains("YesButton: [button]", host.Show());
+        Assert.False(host.Execute("click YesButton"));
+        Assert.True(host.Quit);
+        Assert.Empty(Runtime.Errors);
+    }
+}
