@@ -98,7 +98,7 @@ public sealed class Host
         if (t != null && t.enabled && t.text.Length > 0) parts.Add("\"" + t.text.Replace("\n", " ") + "\"");
         var button = go.GetComponent<Button>();
         if (button != null && button.enabled) parts.Add(button.interactable ? "[button]" : "[button, disabled]");
-        var captions = button != null ? Labels(go) : new List<Transform>();
+        var captions = button != null ? Captions(go) : new List<Transform>();
         foreach (var caption in captions) parts.Add("\"" + caption.GetComponent<Text>().text + "\"");
         var toggle = go.GetComponent<Toggle>();
         if (toggle != null && toggle.enabled) parts.Add(toggle.isOn ? "[x] toggle" : "[ ] toggle");
@@ -118,7 +118,7 @@ public sealed class Host
     }
 
     /// <summary>A button's caption: its direct children that hold only a text.</summary>
-    static List<Transform> Labels(GameObject button) =>
+    static List<Transform> Captions(GameObject button) =>
         button.transform.children.Where(c => c.gameObject.activeSelf && c.childCount == 0
             && c.GetComponent<Text>() != null && c.gameObject.components.Count == 2).ToList();
 

@@ -252,7 +252,7 @@ namespace UnityEngine
             switch (co.waitFor)
             {
                 case WaitForEndOfFrame _: return endOfFrame && (co.waitFrame < Time.frameCount || InFrame);
-                case WaitForSeconds w: return !endOfFrame && Time.time >= co.waitStart + w.seconds - 1e-4f;
+                case WaitForSeconds w: return !endOfFrame && co.waitFrame < Time.frameCount && Time.time >= co.waitStart + w.seconds - 1e-4f;
                 case CustomYieldInstruction c: return !endOfFrame && co.waitFrame < Time.frameCount && !c.keepWaiting;
                 case Coroutine inner: return !endOfFrame && inner.done;
                 case AsyncOperation op: return !endOfFrame && op.isDone;
