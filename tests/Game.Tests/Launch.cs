@@ -24,6 +24,15 @@ static class Launch
         Application.SetPersistentDataPath(saveFolder);
     }
 
+    /// <summary>The program's start through the player, as a person plays: the splash screen on a fresh engine.</summary>
+    public static Host Play(string saveFolder)
+    {
+        Restart(saveFolder);
+        var host = new Host(TextWriter.Null);
+        host.Start("SplashScene");
+        return host;
+    }
+
     /// <summary>What the splash screen starts at launch, then the first frame.</summary>
     public static void Startup()
     {

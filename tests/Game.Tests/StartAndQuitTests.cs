@@ -1,23 +1,14 @@
-using System.IO;
 using UnityEngine;
 using Xunit;
 
 /// <summary>The program's start and its end, driven through the player as a person plays.</summary>
 public class StartAndQuitTests
 {
-    static Host Play(string saveFolder)
-    {
-        Launch.Restart(saveFolder);
-        var host = new Host(TextWriter.Null);
-        host.Start("SplashScene");
-        return host;
-    }
-
     [Fact]
     public void TheSplashLeadsToTheMenuWithTheNewPlayersGoldAndEnergyAndASecondStartKeepsTheRecord()
     {
         var folder = Launch.NewSaveFolder();
-        var host = Play(folder);
+        var host = Launch.Play(folder);
         var splash = host.Show();
         Assert.Contains("== SplashScene ==", splash);
         Assert.Contains("LoadingText: \"loading..\"", splash);
@@ -39,7 +30,7 @@ public class StartAndQuitTests
         host.Execute("wait 0.1");
         Assert.Empty(Runtime.Errors);
 
-        host = Play(folder);
+        host = Launch.Play(folder);
         host.Execute("wait 3");
 
         Assert.Contains("GoldText: \"120\"", host.Show());
@@ -48,7 +39,7 @@ public class StartAndQuitTests
     [Fact]
     public void TheExitPanelOpensFromTheButtonOrEscapeNoHidesItAndYesEndsTheProgram()
     {
-        var host = Play(Launch.NewSaveFolder());
+        var host = Launch.Play(Launch.NewSaveFolder());
         host.Execute("wait 3");
 
         host.Execute("click ExitButton");
@@ -56,7 +47,7 @@ public class StartAndQuitTests
         Assert.True(host.Execute("click NoButton"));
         Assert.DoesNotContain("YesButton", host.Show());
 
-        host = Play(Launch.NewSaveFolder());
+        host = Launch.Play(Launch.NewSaveFolder());
         host.Execute("wait 3");
         host.Execute("key Escape");
         Assert.Contains("YesButton: [button]", host.Show());
