@@ -45,7 +45,8 @@ public class CommanderService : Singleton<CommanderService>
         Object[] datas = Resources.LoadAll(path);
         foreach (var d in datas)
         {
-            commanders.Add(d as Commander);
+            // Read sets the user's level row, which every commander card shows.
+            commanders.Add(Read((d as Commander).type));
         }
 
         commanders.Sort();
