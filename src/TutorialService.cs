@@ -8,8 +8,25 @@ public class TutorialService : Singleton<TutorialService>
 {
     private const string PrefabPath = "Prefabs/Tutorials/";
 
-    /// <summary>The level-1 node on the map, which the map tutorial points at.</summary>
-    public MapItem mItem;
+    private MapItem levelOneItem;
+
+    /// <summary>
+    /// The level-1 node on the map, which the map tutorial points at. The node registers itself
+    /// after the tutorial has started, so it is handed on to the running map tutorial.
+    /// </summary>
+    public MapItem mItem
+    {
+        get { return levelOneItem; }
+        set
+        {
+            levelOneItem = value;
+            TutorialObjective1 objective = activeTutorial != null ? activeTutorial.GetComponent<TutorialObjective1>() : null;
+            if (objective != null)
+            {
+                objective.mItem = value;
+            }
+        }
+    }
     /// <summary>The level whose tutorial runs, 0 for the map's.</summary>
     public int currentTutorialNo;
     private GameObject activeTutorial;
