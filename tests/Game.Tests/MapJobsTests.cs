@@ -1,0 +1,308 @@
+using System;
+using System.Linq;
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+
+/// <summary>
+/// The level map's jobs, driven through the player from the program's start: the way to the map and
+/// back, the map's locks and stars, the level preview, starting a level, choosing a commander (on the
+/// map and in the profile), the map tutorial and the map's debug keys.
+/// </summary>
+public class MapJobsTests
+{
+    /// <summary>From the splash to the menu; <paramref name="player"/> edits the saved record there.</summary>
+    static Host AtMenu(Action<UserData> player = null)
+    {
+        var host = Launch.Play(Launch.NewSaveFolder());
+        host.Execute("wait 3");
+        if (player != null)
+        {
+            var users = UserService.Instance;
+            player(users.user);
+            users.Save(users.user);
+        }
+        return host;
+    }
+
+    /// <summary>The menu's Play, then the map once it has loaded.</summary>
+    static Host AtMap(Action<UserData> player = null)
+    {
+        var host = AtMenu(player);
+        host.Execute("click PlayButton");
+        host.Execute("wait 1");
+        Assert.Contains("== MapScene ==", host.Show());
+        return host;
+    }
+
+    /// <summary>A player who has played the first levels: the map tutorial is behind them.</summary>
+    static void PastTheTutorial(UserData user)
+    {
+        user.isMapSceneDone = true;
+        user.lastPlayedTutorialLevelNo = 5;
+    }
+
+    static void Unlock(UserData user, int upTo)
+    {
+        foreach (var level in user.levels.Where(l => l.levelID <= upTo)) level.isUnlocked = true;
+        user.lastUnlockedLevelNo = upTo;
+    }
+
+    static MapItem Item(int levelId) => UnityEngine.Object.FindObjectsOfType<MapItem>().Single(m => m.level.id == levelId);
+
+    /// <summary>The player's name for a level's node: the nodes are laid out page row by page row, not by id.</summary>
+    static string ItemName(int levelId) =>
+        "MapItem(Clone)[" + Array.FindIndex(UnityEngine.Object.FindObjectsOfType<MapItem>(), m => m.level.id == levelId) + "]";
+
+    static UserData SavedUser() => JsonUtility.FromJson<UserData>(PlayerPrefs.GetString("UserData.json"));
+
+    [Fact]
+    public void ThePlayButtonOfTheMenuShowsTheLoadingPanelAndThenTheMapWithAllLevelsAndTheTopBar()
+    {
+        var host = AtMenu();
+
+        host.Execute("click PlayButton");
+        Assert.Contains("LoadingBar: slider", host.Show());
+        host.Execute("wait 1");
+
+        var map = host.Show();
+        Assert.Contains("== MapScene ==", map);
+        Assert.Equal(SceneType.MapScene, NavigationService.Instance.sceneType);
+        foreach (var button in new[] { "ArmyButton", "PowerUpButton", "CommanderButton", "ShopButton", "OptionsButton", "MenuButton" })
+            Assert.Contains(button + ": [button", map);
+        Assert.Contains("GoldText: \"500\"", map);
+        Assert.Contains("EnergyText: \"5\"", map);
+        Assert.Equal(130, UnityEngine.Object.FindObjectsOfType<MapItem>().Select(m => m.level.id).Distinct().Count());
+        Assert.DoesNotContain("LoadingBar", map);
+        Assert.Empty(Runtime.Errors);
+    }
+
+    [Fact]
+    public void TheMapsMenuButtonLeadsBackToTheMenu()
+    {
+        var host = AtMap(PastTheTutorial);
+
+        host.Execute("click MenuButton");
+        host.Execute("wait 1");
+
+        var menu = host.Show();
+        Assert.Contains("== MenuScene ==", menu);
+        Assert.Contains("PlayButton: [button] \"PLAY\"", menu);
+        Assert.Equal(SceneType.MenuScene, NavigationService.Instance.sceneType);
+        Assert.Empty(Runtime.Errors);
+    }
+
+    [Fact]
+    public void TheMapLocksLevelsAfterTheLastUnlockedOneMarksItAsNextShowsTheStarsOfPlayedOnesAndOpensOnTheLastPlayedPage()
+    {
+        var host = AtMap(user =>
+        {
+            PastTheTutorial(user);
+            Unlock(user, 3);
+            user.levels[0].starCount = 3;
+            user.levels[1].starCount = 1;
+            user.lastLevelNo = 25;
+        });
+        host.Execute("wait 1");
+
+        string Stars(MapItem item) => string.Concat(new[] { item.startToggle1, item.startToggle2, item.startToggle3 }
+            .Select(t => !t.gameObject.activeSelf ? "-" : t.isOn ? "*" : "o"));
+        Assert.Equal("***", Stars(Item(1)));
+        Assert.Equal("*oo", Stars(Item(2)));
+        Assert.Equal("---", Stars(Item(3)));
+        Assert.Equal("Images/LevelNext", Item(3).GetComponent<Image>().sprite.name);
+        Assert.Equal("Images/LevelLocked", Item(4).GetComponent<Image>().sprite.name);
+        Assert.Equal("Images/LevelLocked", Item(130).GetComponent<Image>().sprite.name);
+        Assert.True(Item(1).button.interactable && Item(2).button.interactable && Item(3).button.interactable);
+        Assert.False(Item(4).button.interactable || Item(130).button.interactable);
+        var map = host.Show();
+        Assert.Contains(ItemName(4) + ": [button, disabled]", map);
+        Assert.Contains(ItemName(1) + ": [button]", map);
+
+        // Twelve levels to a page: level 25 is on the third page.
+        var snapper = UnityEngine.Object.FindObjectOfType<DragSnapper>();
+        Assert.Equal(2, snapper.currentPage);
+        Assert.Equal(-2 * snapper.pageWidth, snapper.content.anchoredPosition.x);
+        Assert.Empty(Runtime.Errors);
+    }
+
+    [Fact]
+    public void ALevelsPreviewListsItsEnemiesBuildingsAndTrapsAndEachRowOpensItsInfoPanel()
+    {
+        // No army chosen, so the preview lists none.
+        var host = AtMap(user =>
+        {
+            PastTheTutorial(user);
+            Unlock(user, 8);
+            user.userArmies.ForEach(a => a.isSelected = false);
+        });
+
+        host.Execute("click " + ItemName(8));
+        host.Execute("wait 0.1");
+        var preview = host.Show();
+        Assert.Contains("Title: \"Level - 8\"", preview);
+        Assert.Contains("Name: \"First Blood\"", preview);
+        Assert.Contains("EnemyItem(Clone): [button] \"x1\" \"3\"", preview);
+        Assert.Contains("EnemyTrapItem(Clone): [button] \"x1\" \"1\"", preview);
+        Assert.Contains("EnemyBuildingItem(Clone)[1]: [button]", preview);
+
+        host.Execute("click EnemyItem(Clone)");
+        var enemy = host.Show();
+        Assert.Contains("\"Knife Goblin\"", enemy);
+        Assert.Contains("Level: \"3\"", enemy);
+        Assert.Contains("\"Hit Point\"", enemy);
+        Assert.Contains("\"Speed\"", enemy);
+        host.Execute("click EnemyPanel(Clone)/CloseButton");
+        host.Execute("wait 0.1");
+
+        host.Execute("click EnemyBuildingItem(Clone)[0]");
+        Assert.Contains("\"Archer Tower\"", host.Show());
+        host.Execute("click EnemyBuildingPanel(Clone)/CloseButton");
+        host.Execute("wait 0.1");
+
+        host.Execute("click EnemyTrapItem(Clone)");
+        var trap = host.Show();
+        Assert.Contains("\"Hole\"", trap);
+        Assert.Contains("Description: \"Swallows any army that steps in.\"", trap);
+        Assert.Empty(Runtime.Errors);
+    }
+
+    [Fact]
+    public void PlayInTheLevelsPreviewChoosesTheLevelSpendsOneEnergyAndLoadsTheGame()
+    {
+        var host = AtMap(user =>
+        {
+            PastTheTutorial(user);
+            Unlock(user, 2);
+            user.userArmies.ForEach(a => a.isSelected = false);
+        });
+        host.Execute("click " + ItemName(2));
+        // The army is chosen in the army list (another view); here it is chosen in the record.
+        UserService.Instance.user.userArmies[0].isSelected = true;
+
+        host.Execute("click PlayButton");
+
+        // The game scene is another view; this stops at the switch to it.
+        Assert.Equal(2, LevelService.Instance.level.id);
+        Assert.Equal(4, UserService.Instance.user.energy);
+        Assert.Equal(2, SavedUser().lastLevelNo);
+        Assert.Equal(SceneType.GameScene, NavigationService.Instance.sceneType);
+        Assert.Contains("LoadingBar: slider", host.Show());
+        Assert.Empty(Runtime.Errors);
+    }
+
+    [Fact]
+    public void TheMapsCommanderListSwitchesTheActiveCommanderAndSavesIt()
+    {
+        var host = AtMap(PastTheTutorial);
+
+        host.Execute("click CommanderButton");
+        host.Execute("wait 0.1");
+        var list = host.Show();
+        Assert.Contains("CommanderItem(Clone)[1]: [button] \"1\"\n  UseButton: [button] \"Use\"", list.Replace("\r", ""));
+        Assert.Single(UnityEngine.Object.FindObjectsOfType<CommanderItem>(), c => c.useButton.gameObject.activeSelf);
+
+        host.Execute("click UseButton");
+        host.Execute("wait 0.1");
+
+        Assert.Equal(CommanderType.Wizard, UserService.Instance.commander.type);
+        Assert.Equal(CommanderType.Wizard, SavedUser().commanderType);
+        var viking = UnityEngine.Object.FindObjectsOfType<CommanderItem>().Single(c => c.commander.type == CommanderType.Viking);
+        Assert.True(viking.useButton.gameObject.activeSelf);
+
+        host.Execute("click CommanderSelectionPanel(Clone)/CloseButton");
+        host.Execute("wait 0.1");
+        Assert.DoesNotContain("CommanderItem", host.Show());
+        Assert.False(UnityEngine.Object.FindObjectOfType<MapPanel>().haveOpenPanel);
+        Assert.Empty(Runtime.Errors);
+    }
+
+    [Fact]
+    public void TheProfileListsTheCommandersAndItsUseButtonSavesTheChoiceThenFailsToRefreshTheList()
+    {
+        var host = AtMenu(user => user.name = "Ada");
+
+        host.Execute("click UserProfileButton");
+        host.Execute("wait 0.1");
+        var profile = host.Show();
+        Assert.Contains("Title: \": Ada\"", profile);
+        Assert.Single(UnityEngine.Object.FindObjectsOfType<CommanderItem>(), c => c.useButton.gameObject.activeSelf);
+
+        host.Execute("click UseButton");
+
+        Assert.Equal(CommanderType.Wizard, SavedUser().commanderType);
+        Assert.Equal(CommanderType.Wizard, UserService.Instance.commander.type);
+        // The first commit's fault: the profile's items have no commander list to refresh
+        // (CommanderItem.OnUseButtonClick), so the click ends in a NullReferenceException.
+        var error = Assert.Single(Runtime.Errors);
+        Assert.IsType<NullReferenceException>(error);
+        Assert.Contains("CommanderItem.OnUseButtonClick", error.StackTrace);
+    }
+
+    [Fact]
+    public void TheFirstVisitToTheMapStartsTheTutorialWhichLeadsFromTheArmyButtonToTheCommanderListAndLevelOne()
+    {
+        var host = AtMap();
+
+        var first = host.Show();
+        Assert.Contains("BubbleText: \"Welcome, commander! First pick your army: tap the Army button.\"", first);
+        Assert.Contains("ArmyButton: [button, disabled]", first);
+        Assert.Contains(ItemName(1) + ": [button, disabled]", first);
+
+        host.Execute("click CloseButtonBubble");
+        host.Execute("wait 1");
+        var army = host.Show();
+        Assert.Contains("ArmyButton: [button] \"Army\"\n  ArrowText: \"▼\"", army.Replace("\r", ""));
+        Assert.Contains("CommanderButton: [button, disabled]", army);
+        Assert.DoesNotContain("BubbleText", army);
+        Assert.DoesNotContain(UserService.Instance.user.userArmies, a => a.isSelected);
+
+        // The army list belongs to another view: its Use button, in the tutorial, moves it on.
+        var tutorial = UnityEngine.Object.FindObjectOfType<TutorialObjective1>();
+        tutorial.CheckTutorialStatus();
+        host.Execute("wait 1");
+        Assert.Contains("BubbleText: \"Well done! Now choose the commander", host.Show());
+
+        host.Execute("click CloseButtonBubble");
+        host.Execute("wait 1");
+        Assert.Contains("CommanderButton: [button] \"Commander\"\n  ArrowText:", host.Show().Replace("\r", ""));
+        host.Execute("click CommanderButton");
+        host.Execute("wait 0.1");
+        Assert.True(GameObject.Find("CommanderSelectionPanel(Clone)/Arrow").activeSelf);
+
+        host.Execute("click UseButton");
+        host.Execute("wait 1");
+        Assert.Equal(CommanderType.Viking, SavedUser().commanderType);
+        var level = host.Show();
+        Assert.Contains("BubbleText: \"Your army is ready. Tap level 1 on the map.\"", level);
+        Assert.DoesNotContain("CommanderItem", level);
+
+        host.Execute("click CloseButtonBubble");
+        host.Execute("wait 1");
+        Assert.Contains(ItemName(1) + ": [button]\n  ArrowText:", host.Show().Replace("\r", ""));
+
+        host.Execute("click " + ItemName(1));
+        host.Execute("wait 1");
+        var preview = host.Show();
+        Assert.Contains("Title: \"Level - 1\"", preview);
+        Assert.True(GameObject.Find("LevelSelectionPanel(Clone)/Arrow").activeSelf);
+        Assert.Contains("PlayButton: [button] \"Play\"", preview);
+        Assert.Empty(Runtime.Errors);
+    }
+
+    [Fact]
+    public void OnTheMapKeyLAddsAThousandGoldAndKeyKDeletesTheSavedPrefs()
+    {
+        var host = AtMap(PastTheTutorial);
+
+        host.Execute("key L");
+        Assert.Contains("GoldText: \"1500\"", host.Show());
+        Assert.NotEqual("", PlayerPrefs.GetString("UserData.json"));
+        Assert.NotEqual("", PlayerPrefs.GetString("Level_1.json"));
+
+        host.Execute("key K");
+        Assert.Equal("", PlayerPrefs.GetString("UserData.json"));
+        Assert.Equal("", PlayerPrefs.GetString("Level_1.json"));
+        Assert.Empty(Runtime.Errors);
+    }
+}
