@@ -63,7 +63,9 @@ public class UserService : Singleton<UserService>
         {
             if (type != PowerUpType.None && !user.powerUps.Exists(f => f.type == type))
             {
-                user.powerUps.Add(new UserPowerUp { type = type });
+                // Unlocked from the start: nothing in the game unlocks a power-up; using one waits
+                // for level 5 (PowerUpItem.OnUseButtonClick).
+                user.powerUps.Add(new UserPowerUp { type = type, isUnlocked = true });
             }
         }
         foreach (CommanderType type in Enum.GetValues(typeof(CommanderType)))
