@@ -107,7 +107,7 @@ public class PowerUpItem : GenericItem<PowerUpItem> {
 		Debug.LogWarning (userService.user.lastUnlockedLevelNo);
 		// Example: with two already selected and lastUnlockedLevelNo 6, i is 2 and selection goes
 		// ahead; a third selection is allowed, a fourth is refused.
-		if (i < 3 && (userService.user.lastUnlockedLevelNo > 4 || Singleton<LevelService>.Instance.level.id == 5)) {
+		if (i < 3 && (userService.user.lastUnlockedLevelNo > 4 || Singleton<LevelService>.Instance.level?.id == 5)) {
 			Singleton<SoundService>.Instance.PlaySound (SoundType.ItemSelect.ToString ());
 			this.userPowerUp.isSelected = true;
 			this.userService.Save (this.user);
@@ -127,7 +127,7 @@ public class PowerUpItem : GenericItem<PowerUpItem> {
 		} else {
 			// This branch tests lastLevelNo, not lastUnlockedLevelNo as the check above does, to
 			// pick which alert to show.
-			if (userService.user.lastLevelNo < 4 && Singleton<LevelService>.Instance.level.id != 5) {
+			if (userService.user.lastLevelNo < 4 && Singleton<LevelService>.Instance.level?.id != 5) {
 				navigation.ShowAlert (LanguageController.Instance.FindString ("pUpAlert"));	
 			} else {
 				navigation.ShowAlert (LanguageController.Instance.FindString ("MaxPuPAlert"));	
