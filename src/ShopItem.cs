@@ -196,7 +196,7 @@ public class ShopItem : GenericItem<ShopItem> {
 		case ShopType.PPlus10Seconds:
 			if (this.userService.user.lastUnlockedLevelNo > 5) {
 				// Plus10 also requires the current level id to be above 5.
-				if (this.user.totalGold >= this.shop.goldValue && Singleton<LevelService>.Instance.level.id > 5) {
+				if (this.user.totalGold >= this.shop.goldValue && Singleton<LevelService>.Instance.level?.id > 5) {
 					this.user.totalGold -= this.shop.goldValue;
 					btnAnim.SetTrigger ("Play");
 					UserPowerUp upUp = this.user.powerUps.Find (item => item.type == this.powerUp.type);
