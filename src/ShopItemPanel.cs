@@ -47,7 +47,7 @@ public class ShopItemPanel : GenericPanel
     #region BUTTON ON CLICK METHODS
 
     /// <summary>
-    /// Both branches test MeatRefill, so the first always wins and the second can never run.
+    /// A meat refill fills the energy to the top; a meat increase adds one to the maximum.
     /// </summary>
     public void OnBuyButtonClick()
     {
@@ -55,7 +55,7 @@ public class ShopItemPanel : GenericPanel
         {
             if (shop.type == ShopType.MeatRefill)
                 user.energy = user.maxEnergy;
-            else if (shop.type == ShopType.MeatRefill)
+            else if (shop.type == ShopType.MeatIncrease)
                 user.maxEnergy += 1;
 
             user.totalGold -= shop.goldValue;
