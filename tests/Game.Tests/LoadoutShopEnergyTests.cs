@@ -235,6 +235,8 @@ public class LoadoutShopEnergyTests
         User.lastUnlockedLevelNo = 6;
         host.Execute("click PowerUpContent/ShopItem(Clone)[0]");
         Assert.Equal((1, 475), (UserService.Instance.getUserPowerUp(PowerUpType.Fireball).count, User.totalGold));
+        host.Execute("click PowerUpContent/ShopItem(Clone)[2]");
+        Assert.Equal((0, 475), (UserService.Instance.getUserPowerUp(PowerUpType.Plus10Seconds).count, User.totalGold));
         host.Execute("click PowerUpContent/ShopItem(Clone)/InfoButton[0]");
         host.Execute("click PowerUpPanel(Clone)/BuyButton");
         Assert.Equal((2, 455), (UserService.Instance.getUserPowerUp(PowerUpType.Fireball).count, User.totalGold));
