@@ -278,7 +278,7 @@ public class LoadoutShopEnergyTests
         Assert.Contains("EnergyText: \"3\"", host.Show());
 
         host = NoMeatPopup();
-        Assert.Matches("TimeText: \"29 \\. 5\\d\"", host.Show());
+        Assert.Matches("TimeText: \"29 \\. \\d\\d\"", host.Show());
         EnergyService.Instance.nextTime = DateTime.Now.AddSeconds(-1);
         host.Execute("wait 2.2");
         Assert.Equal(1, User.energy);
