@@ -123,6 +123,11 @@ namespace UnityEngine
                 // "type" names a view component's class; on a data asset it is a field like any other.
                 if (prop.Name == "class" || (prop.Name == "type" && target is Component)) continue;
                 var field = fields.FirstOrDefault(f => f.Name == prop.Name);
+                if (field != null && typeof(UnityEventBase).IsAssignableFrom(field.FieldType))
+                {
+                    ((UnityEventBase)field.GetValue(target)).AddPersistent(prop.Value, o => Resolve(typeof(Object), o, roots));
+                    continue;
+                }
                 if (field != null)
                 {
                     field.SetValue(target, Serialization.ReadValue(prop.Value, field.FieldType, resolve, field.GetValue(target)));
