@@ -131,8 +131,12 @@ namespace UnityEngine.UI
     public class Slider : Selectable
     {
         [SerializeField] float m_Value;
+        [SerializeField] float m_MinValue;
+        [SerializeField] float m_MaxValue = 1;
 
-        public virtual float value { get => m_Value; set => m_Value = Mathf.Clamp01(value); }
+        public float minValue { get => m_MinValue; set => m_MinValue = value; }
+        public float maxValue { get => m_MaxValue; set => m_MaxValue = value; }
+        public virtual float value { get => m_Value; set => m_Value = System.Math.Clamp(value, m_MinValue, System.Math.Max(m_MinValue, m_MaxValue)); }
     }
 
     public class InputField : Selectable
