@@ -41,6 +41,20 @@ public class ArmyController : GenericUnitController<Army>
 
     public override void Update()
     {
+        // A unit left to itself (not steered, sliding or waiting after a swipe) keeps looking for
+        // something in reach, so one walked up to a building or an enemy strikes it.
+        if (unit != null && unit.state != UnitState.Death && isReadyForTarget && attackTarget == null
+            && unit.state != UnitState.Running && unit.state != UnitState.Sliding && game.status == GameStatus.Running)
+        {
+            if (army.type == ArmyType.Healer)
+            {
+                FindMultipleAttackTarget();
+            }
+            else
+            {
+                FindAttackTarget();
+            }
+        }
         if (unit != null && unit.state != UnitState.Death && isReadyForTarget && attackTarget != null
             && unit.state != UnitState.Attacking && unit.state != UnitState.Running && unit.state != UnitState.Sliding)
         {

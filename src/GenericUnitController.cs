@@ -168,16 +168,58 @@ public class GenericUnitController<T> : MonoBehaviour, IUnitController where T :
         {
             return;
         }
-        float best = unit.attackRange;
+        float best = float.PositiveInfinity;
         foreach (GameObject opponent in Opponents())
         {
             float distance = Vector2.Distance(transform.position, opponent.transform.position);
-            if (distance <= best)
+            if (distance < best && InReach(opponent))
             {
                 best = distance;
                 attackTarget = opponent;
             }
         }
+    }
+
+    /// <summary>
+    /// Whether the target's body lies within the attack range, measured to the edge of its solid
+    /// colliders rather than to its centre, so a large building can be struck from its side.
+    /// </summary>
+    protected bool InReach(GameObject target)
+    {
+        if (target == null)
+        {
+            return false;
+        }
+        Vector2 from = transform.position;
+        foreach (Collider2D collider in target.GetComponentsInChildren<Collider2D>())
+        {
+            if (collider.isTrigger || collider.gameObject != target)
+            {
+                continue;
+            }
+            Vector2 scale = target.transform.localScale;
+            Vector2 center = (Vector2)target.transform.position + new Vector2(collider.offset.x * scale.x, collider.offset.y * scale.y);
+            float gap;
+            if (collider is CircleCollider2D circle)
+            {
+                gap = Vector2.Distance(from, center) - circle.radius * Mathf.Abs(scale.x);
+            }
+            else if (collider is BoxCollider2D box)
+            {
+                float dx = System.Math.Max(Mathf.Abs(from.x - center.x) - Mathf.Abs(box.size.x * scale.x) / 2f, 0f);
+                float dy = System.Math.Max(Mathf.Abs(from.y - center.y) - Mathf.Abs(box.size.y * scale.y) / 2f, 0f);
+                gap = (float)System.Math.Sqrt(dx * dx + dy * dy);
+            }
+            else
+            {
+                gap = Vector2.Distance(from, center);
+            }
+            if (gap <= unit.attackRange)
+            {
+                return true;
+            }
+        }
+        return false;
     }
 
     /// <summary>
@@ -252,8 +294,7 @@ public class GenericUnitController<T> : MonoBehaviour, IUnitController where T :
         FaceTowards(attackTarget.transform.position);
         animationService.PlayAnimation(animator, AnimationType.Attack, 1f);
         yield return new WaitForSeconds(unit.attackSpeedPeak);
-        if (attackTarget != null && unit.state == UnitState.Attacking
-            && Vector2.Distance(transform.position, attackTarget.transform.position) <= unit.attackRange)
+        if (attackTarget != null && unit.state == UnitState.Attacking && InReach(attackTarget))
         {
             IUnitController target = attackTarget.GetComponent<IUnitController>();
             if (target != null)
@@ -272,7 +313,7 @@ public class GenericUnitController<T> : MonoBehaviour, IUnitController where T :
         {
             unit.state = UnitState.Idle;
         }
-        if (attackTarget == null || Vector2.Distance(transform.position, attackTarget.transform.position) > unit.attackRange)
+        if (attackTarget == null || !InReach(attackTarget))
         {
             attackTarget = null;
         }
@@ -335,7 +376,7 @@ public class GenericUnitController<T> : MonoBehaviour, IUnitController where T :
         while (unit.state != UnitState.Death)
         {
             yield return new WaitForSeconds(unit.attackSpeed);
-            var inRange = Opponents().FindAll(o => Vector2.Distance(transform.position, o.transform.position) <= unit.attackRange);
+            var inRange = Opponents().FindAll(InReach);
             for (int i = 0; i < shots && inRange.Count > 0; i++)
             {
                 GameObject target = inRange[Random.Range(0, inRange.Count)];
