@@ -1,0 +1,287 @@
+using System.IO;
+using System.Linq;
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+
+/// <summary>
+/// Playing a level in GameScene, driven through the player as a person plays. The player starts at
+/// GameScene, as Unity's editor plays the open scene: GameController.PrepareGame then reads level
+/// user.lastLevelNo, which a test sets on the save before the scene loads, as the map's choice would.
+/// </summary>
+public class PlayLevelTests
+{
+    /// <summary>A fresh save whose last level is the one given, then GameScene and its first frame.</summary>
+    static Host Play(int levelNo = 1, System.Action<UserData> prepare = null)
+    {
+        Launch.Restart(Launch.NewSaveFolder());
+        var users = UserService.Instance;
+        users.user.lastLevelNo = levelNo;
+        prepare?.Invoke(users.user);
+        users.Save(users.user);
+        var host = new Host(TextWriter.Null);
+        host.Start("GameScene");
+        return host;
+    }
+
+    /// <summary>Taps the army icon once it is enabled, then the middle bridge.</summary>
+    static GameObject Summon(Host host, string bridge = "17 -4")
+    {
+        host.Execute("wait 1.2");
+        host.Execute("click ArmySummonItem(Clone)");
+        host.Execute("tap " + bridge);
+        return Game.Instance.armies.Last();
+    }
+
+    static EnemyBuildingController Building(EnemyBuildingType type) =>
+        Object.FindObjectsOfType<EnemyBuildingController>().First(b => b.enemyBuilding.type == type);
+
+    [Fact]
+    public void TappingTheArmyIconShowsTheBridgesAndTappingABridgePlacesTheUnitThereAndStartsTheClock()
+    {
+        var host = Play();
+        host.Execute("wait 1.2");
+        var before = host.Show();
+        Assert.Contains("ArmySummonItem(Clone): [button] \"1\"", before);
+        Assert.DoesNotContain("BridgeButton1", before);
+
+        host.Execute("click ArmySummonItem(Clone)");
+        var choosing = host.Show();
+        Assert.Contains("BridgeButton1: at (5, -4)", choosing);
+        Assert.Contains("BridgeButton2: at (17, -4)", choosing);
+
+        host.Execute("tap 17 -4");
+        var placed = host.Show();
+        Assert.Contains("Army(Clone): at (17, -2.5)", placed);
+        Assert.Contains("ArmySummonItem(Clone): [button, disabled]", placed);
+        Assert.DoesNotContain("BridgeButton2", placed);
+        Assert.Equal(CountdownStatus.Running, CountdownService.Instance.status);
+        Assert.Equal(ArmyType.Barbarian, Game.Instance.armies.Single().GetComponent<ArmyController>().army.type);
+        Assert.Empty(Runtime.Errors);
+    }
+
+    [Fact]
+    public void ASwipeFromTheUnitRunsItThatWayAndItWalksOnAfterTheFingerLifts()
+    {
+        var host = Play();
+        var army = Summon(host);
+        var controller = army.GetComponent<ArmyController>();
+        Assert.Equal(UnitState.Idle, controller.army.state);
+
+        host.Execute("swipe 17 -2.5 17 3");
+        Assert.Equal(UnitDirection.Up, controller.army.direction);
+        Assert.Equal(UnitState.Walking_nonInput, controller.army.state);
+        float y = army.transform.position.y;
+        host.Execute("wait 1");
+        Assert.True(army.transform.position.y > y + 1);
+
+        var at = army.transform.position;
+        host.Execute(string.Format(System.Globalization.CultureInfo.InvariantCulture, "swipe {0} {1} {2} {1}", at.x, at.y, at.x + 6));
+        Assert.Equal(UnitDirection.Right, controller.army.direction);
+        host.Execute("wait 1");
+        Assert.True(army.transform.position.x > at.x + 1);
+        Assert.Empty(Runtime.Errors);
+    }
+
+    [Fact]
+    public void AGoblinChasesAndStrikesTheUnitWhichStrikesBackAndThenStopsAtABuildingToStrikeIt()
+    {
+        var host = Play();
+        var army = Summon(host);
+        var armyController = army.GetComponent<ArmyController>();
+        var goblin = Object.FindObjectOfType<GameController>().CreateEnemy(
+            new LevelEnemy { type = EnemyType.GoblinKnife, levelNo = 1, aiType1 = EnemyAiType1.Agressive, position = new Vector2(22, 6) });
+        int armyHitPoints = armyController.army.hitPoint;
+
+        host.Execute("wait 6");
+        Assert.True(armyController.army.hitPoint < armyHitPoints);
+        Assert.True(goblin.hitPoint < 100);
+        host.Execute("wait 10");
+        Assert.Equal(UnitState.Death, goblin.state);
+        Assert.Empty(Game.Instance.enemies);
+
+        // The base of level 1 stands at (21, 34); the unit is walked up to its side and hits it.
+        var gameBase = Building(EnemyBuildingType.GoblinBase);
+        army.transform.position = new Vector3(17, 34, 0);
+        host.Execute("swipe 17 34 23 34");
+        host.Execute("wait 4");
+        Assert.Equal(gameBase.gameObject, armyController.attackTarget);
+        Assert.True(army.transform.position.x < 20);
+        Assert.True(gameBase.enemyBuilding.hitPoint < 400);
+        Assert.True(Game.Instance.remainingHitPoint < Game.Instance.totalHitPoint);
+        Assert.Empty(Runtime.Errors);
+    }
+
+    [Fact]
+    public void StarsComeAtTheLevelsThresholdsOfDestroyedBuildingsAndPayTheirGoldOnlyAboveTheSavedRecord()
+    {
+        var host = Play(2, user => user.levels.Find(l => l.levelID == 2).starCount = 1);
+        Summon(host);
+        var game = Game.Instance;
+        var level = LevelService.Instance.level;
+        float onePercent = game.totalHitPoint / 100f;
+        var buildings = Object.FindObjectsOfType<EnemyBuildingController>().ToList();
+        void Destroy(int hitPoints)
+        {
+            foreach (var building in buildings)
+                hitPoints -= (int)building.GetDamage(hitPoints);
+        }
+
+        // Just under the first threshold: no star.
+        int needed = (int)System.Math.Ceiling(onePercent * level.starPercent1);
+        Destroy(needed - 1);
+        host.Execute("wait 0.1");
+        Assert.Equal(0, game.starCount);
+
+        Destroy(1);
+        host.Execute("wait 0.1");
+        Assert.Equal(1, game.starCount);
+        Assert.True(game.givePowerUp);
+        Assert.Contains("\"star 1\"", host.Show());
+        // The saved record already holds one star, so the first star pays nothing.
+        Assert.Equal(0, game.totalGold);
+
+        Destroy((int)System.Math.Ceiling(onePercent * level.starPercent2) - needed);
+        host.Execute("wait 0.1");
+        Assert.Equal(2, game.starCount);
+        Assert.Equal(level.starGold2, game.totalGold);
+
+        // The third star also pays the chest gold; a Classic level plays on to the end of its time.
+        Destroy((int)game.remainingHitPoint);
+        host.Execute("wait 0.1");
+        Assert.Equal(3, game.starCount);
+        Assert.Equal(level.starGold2 + level.starGold3 + level.chestGold, game.totalGold);
+        Assert.Equal(GameStatus.Running, game.status);
+        Assert.Empty(Runtime.Errors);
+    }
+
+    [Fact]
+    public void TheClockCountsDownFromTheLevelsTimeAndAtZeroWithNoStarTheLevelIsLostWithItsHint()
+    {
+        var host = Play(2);
+        Assert.Contains("TimeText: \"0:30\"", host.Show());
+        Summon(host);
+        host.Execute("wait 5");
+        Assert.Contains("TimeText: \"0:25\"", host.Show());
+
+        host.Execute("wait 30");
+        var failed = host.Show();
+        Assert.Contains("Title: \"Level failed\"", failed);
+        Assert.Contains("Hint: \"" + LevelService.Instance.level.hint + "\"", failed);
+        Assert.Equal(GameStatus.Failed, Game.Instance.status);
+        Assert.False(UserService.Instance.user.levels.Find(l => l.levelID == 3).isUnlocked);
+
+        // Retry plays the level again, for one energy.
+        int energy = UserService.Instance.user.energy;
+        host.Execute("click RestartButton");
+        host.Execute("wait 2");
+        Assert.Equal(energy - 1, UserService.Instance.user.energy);
+        Assert.Contains("TimeText: \"0:30\"", host.Show());
+        Assert.Equal(GameStatus.Running, Game.Instance.status);
+        Assert.Empty(Runtime.Errors);
+    }
+
+    [Fact]
+    public void AStarAtTheEndWinsTheChestPaysItsGoldTheNextLevelUnlocksAndNextPlaysIt()
+    {
+        var host = Play(2);
+        Summon(host);
+        var game = Game.Instance;
+        var level = LevelService.Instance.level;
+        foreach (var building in Object.FindObjectsOfType<EnemyBuildingController>())
+            if (game.remainingHitPoint > game.totalHitPoint * (1 - level.starPercent1 / 100f))
+                building.GetDamage(building.enemyBuilding.hitPoint);
+        host.Execute("wait 34");
+
+        Assert.Equal(GameStatus.Completed, game.status);
+        var user = UserService.Instance.user;
+        Assert.True(user.levels.Find(l => l.levelID == 2).starCount >= 1);
+        Assert.True(user.levels.Find(l => l.levelID == 3).isUnlocked);
+        Assert.Equal(3, user.lastUnlockedLevelNo);
+        Assert.Equal(2, user.lastPlayedTutorialLevelNo);
+
+        int gold = user.totalGold;
+        Assert.Contains("ChestButton: [button] \"Open\"", host.Show());
+        host.Execute("click ChestButton");
+        Assert.Equal(gold + game.totalGold, user.totalGold);
+        Assert.Contains("LeftText: \"x" + game.totalGold + "\"", host.Show());
+        host.Execute("wait 2");
+        host.Execute("click ChestButton");
+        host.Execute("wait 0.5");
+        var won = host.Show();
+        Assert.Contains("Title: \"Level completed\"", won);
+        Assert.Contains("NextLevel: \"" + LevelService.Instance.Read(3).name + "\"", won);
+        Assert.Contains("StarToggle1: [x] toggle", won);
+        Assert.DoesNotContain("ChestButton", won);
+
+        // The progress survives a restart of the program.
+        Launch.Restart(Application.persistentDataPath);
+        Assert.True(UserService.Instance.user.levels.Find(l => l.levelID == 3).isUnlocked);
+        Assert.Empty(Runtime.Errors);
+    }
+
+    [Fact]
+    public void NextAfterAWinPlaysTheFollowingLevelAndReplayTheSameOne()
+    {
+        var host = Play(2);
+        Summon(host);
+        foreach (var building in Object.FindObjectsOfType<EnemyBuildingController>())
+            building.GetDamage(building.enemyBuilding.hitPoint);
+        host.Execute("wait 34");
+        host.Execute("click ChestButton");
+        host.Execute("wait 2");
+        host.Execute("click ChestButton");
+        host.Execute("wait 0.5");
+
+        host.Execute("click RestartButton");
+        host.Execute("wait 2");
+        Assert.Equal(2, LevelService.Instance.level.id);
+        Assert.Contains("LevelText[0]: \"2\"", host.Show().Replace("LevelText: \"2\"", "LevelText[0]: \"2\""));
+
+        foreach (var building in Object.FindObjectsOfType<EnemyBuildingController>())
+            building.GetDamage(building.enemyBuilding.hitPoint);
+        Summon(host);
+        host.Execute("wait 34");
+        host.Execute("click ChestButton");
+        host.Execute("wait 2");
+        host.Execute("click ChestButton");
+        host.Execute("wait 0.5");
+        host.Execute("click NextButton");
+        host.Execute("wait 2");
+        Assert.Equal(3, LevelService.Instance.level.id);
+        Assert.Equal(GameStatus.Running, Game.Instance.status);
+        Assert.Empty(Runtime.Errors);
+    }
+
+    [Fact]
+    public void PauseStopsTheClockAndTheUnitsContinueResumesThemAndRestartPlaysTheLevelAgain()
+    {
+        var host = Play();
+        var army = Summon(host);
+        host.Execute("swipe 17 -2.5 17 3");
+
+        host.Execute("click PauseButton");
+        var paused = host.Show();
+        Assert.Contains("ContinueButton: [button] \"Continue\"", paused);
+        Assert.Equal(0f, Time.timeScale);
+        var time = CountdownService.Instance.secondsLeft;
+        var at = army.transform.position;
+        host.Execute("wait 3");
+        Assert.Equal(time, CountdownService.Instance.secondsLeft);
+        Assert.Equal(at, army.transform.position);
+
+        host.Execute("click ContinueButton");
+        host.Execute("wait 3");
+        Assert.DoesNotContain("ContinueButton", host.Show());
+        Assert.True(CountdownService.Instance.secondsLeft < time);
+        Assert.True(army.transform.position.y > at.y);
+
+        host.Execute("click PauseButton");
+        host.Execute("click RestartButton");
+        host.Execute("wait 2");
+        Assert.Empty(Game.Instance.armies);
+        Assert.Equal(GameStatus.Running, Game.Instance.status);
+        Assert.Contains("TimeText: \"2:00\"", host.Show());
+        Assert.Empty(Runtime.Errors);
+    }
+}
