@@ -284,4 +284,48 @@ public class PlayLevelTests
         Assert.Contains("TimeText: \"2:00\"", host.Show());
         Assert.Empty(Runtime.Errors);
     }
+
+    [Fact]
+    public void AFireballAimedByDragStrikesWhereTheFingerLiftsPlus10AddsTimeAndTheCommandersAbilitySummonsOnABridge()
+    {
+        var host = Play(6, user =>
+        {
+            foreach (var p in user.powerUps) p.isSelected = false;
+            var fireball = user.powerUps.Find(p => p.type == PowerUpType.Fireball);
+            fireball.isSelected = true;
+            fireball.count = 2;
+            var plus10 = user.powerUps.Find(p => p.type == PowerUpType.Plus10Seconds);
+            plus10.isSelected = true;
+            plus10.count = 1;
+            user.powerUps.Find(p => p.type == PowerUpType.Ability_Viking).count = 1;
+        });
+        var items = Object.FindObjectsOfType<PowerUpSummonItem>().ToDictionary(i => i.powerUp.type, i => i.gameObject);
+        Summon(host);
+        host.Execute("wait 10");
+
+        // The fence at (17, 44) and the tower below it are within the fireball's reach.
+        var fence = Object.FindObjectsOfType<EnemyBuildingController>().First(b => b.transform.position == new Vector3(17, 44, 0));
+        Assert.True(items[PowerUpType.Fireball].GetComponent<Button>().Press());
+        host.Execute("wait 0.1");
+        host.Execute("swipe 10 30 17 44");
+        host.Execute("wait 0.2");
+        Assert.True(fence.enemyBuilding.hitPoint < 50);
+        Assert.Equal(1, UserService.Instance.user.powerUps.Find(p => p.type == PowerUpType.Fireball).count);
+
+        float left = CountdownService.Instance.secondsLeft;
+        Assert.True(items[PowerUpType.Plus10Seconds].GetComponent<Button>().Press());
+        host.Execute("wait 0.1");
+        Assert.True(CountdownService.Instance.secondsLeft > left + 9);
+        Assert.Equal(0, UserService.Instance.user.powerUps.Find(p => p.type == PowerUpType.Plus10Seconds).count);
+
+        Assert.True(items[PowerUpType.Ability_Viking].GetComponent<Button>().Press());
+        host.Execute("wait 0.1");
+        Assert.Contains("BridgeButton3", host.Show());
+        host.Execute("tap 29 -4");
+        var viking = Game.Instance.armies.Last().GetComponent<ArmyController>();
+        Assert.Equal(ArmyType.VikingArmy, viking.army.type);
+        Assert.Equal(new Vector3(29, -4, 0), viking.transform.position);
+        Assert.True(items[PowerUpType.Ability_Viking].GetComponent<PowerUpSummonItem>().waitForArmyDeath);
+        Assert.Empty(Runtime.Errors);
+    }
 }
