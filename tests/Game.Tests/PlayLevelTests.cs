@@ -328,4 +328,29 @@ public class PlayLevelTests
         Assert.True(items[PowerUpType.Ability_Viking].GetComponent<PowerUpSummonItem>().waitForArmyDeath);
         Assert.Empty(Runtime.Errors);
     }
+
+    [Fact]
+    public void AMineBlowsUpUnderTheUnitAndAnArcherTowerShootsItWhenItComesInRange()
+    {
+        var host = Play(6);
+        var army = Summon(host);
+        var unit = army.GetComponent<ArmyController>().army;
+        Object.FindObjectOfType<GameController>().CreateEnemyTrap(
+            new LevelEnemyTrap { type = EnemyTrapType.GoblinMine02, levelNo = 1, position = new Vector2(22, 8) });
+        var mine = Object.FindObjectsOfType<EnemyTrapController>().Single(t => t.enemyTrap.type == EnemyTrapType.GoblinMine02);
+        int full = unit.hitPoint;
+
+        host.Execute("swipe 17 -2.5 17 3");
+        host.Execute("wait 3");
+        Assert.Equal(full - 70, unit.hitPoint);
+        host.Execute("wait 2");
+        Assert.False(mine);
+
+        // The archer tower of level 6 stands at (17, 42) and reaches 4.5.
+        army.GetComponent<ArmyController>().Idle();
+        army.transform.position = new Vector3(17, 37.5f, 0);
+        host.Execute("wait 3");
+        Assert.True(unit.hitPoint <= full - 70 - 15);
+        Assert.Empty(Runtime.Errors);
+    }
 }
