@@ -26,6 +26,7 @@ public class ArmyController : GenericUnitController<Army>
     public IEnumerator IEFastenMoveSpeed;
     public IEnumerator IESlowMoveSpeed;
     private IEnumerator IEHeal;
+    private GridManager grid;
 
     public override void Start()
     {
@@ -55,6 +56,7 @@ public class ArmyController : GenericUnitController<Army>
                 FindAttackTarget();
             }
         }
+        CheckForCrossing();
         if (unit != null && unit.state != UnitState.Death && isReadyForTarget && attackTarget != null
             && unit.state != UnitState.Attacking && unit.state != UnitState.Running && unit.state != UnitState.Sliding)
         {
@@ -62,6 +64,32 @@ public class ArmyController : GenericUnitController<Army>
             StartCoroutine(IEAttack);
         }
         base.Update();
+    }
+
+    /// <summary>
+    /// A unit that reaches the far end of the level's grid has crossed the field; when every
+    /// selected army has, the level ends (GameController.CheckForCrossFieldEnding).
+    /// </summary>
+    private void CheckForCrossing()
+    {
+        if (unit == null || unit.state == UnitState.Death || game.status != GameStatus.Running || game.armiesPassTheField.Contains(gameObject))
+        {
+            return;
+        }
+        if (grid == null)
+        {
+            grid = FindObjectOfType<GridManager>();
+        }
+        if (grid == null || transform.position.y < grid.nodePositionArray[0, Constants.GridHeight - 1].y)
+        {
+            return;
+        }
+        game.armiesPassTheField.Add(gameObject);
+        GameController gameController = grid.GetComponentInChildren<GameController>();
+        if (gameController != null)
+        {
+            gameController.CheckForCrossFieldEnding();
+        }
     }
 
     /// <summary>
