@@ -367,4 +367,27 @@ public class PlayLevelTests
         Assert.Contains("Title: \"Level failed\"", host.Show());
         Assert.Empty(Runtime.Errors);
     }
+
+    [Fact]
+    public void LevelTwoOpensWithOneBubbleThatHoldsTheArmyIconsUntilItIsClosed()
+    {
+        // Reached through NavigationService.OpenGameScene, as from the map, which sets the scene type.
+        var host = Play(2, user => NavigationService.Instance.sceneType = SceneType.GameScene);
+        host.Execute("wait 1.5");
+        var bubble = host.Show();
+        Assert.Contains("BubbleText: \"Destroy the main building!\"", bubble);
+        Assert.Contains("ArmySummonItem(Clone): [button, disabled]", bubble);
+        Assert.Contains("PauseButton: [button] \"Pause\"", bubble);
+        Assert.True(UserService.Instance.user.isMapSceneDone);
+
+        host.Execute("click CloseButtonBubble");
+        host.Execute("wait 1");
+        var after = host.Show();
+        Assert.DoesNotContain("BubbleText", after);
+        Assert.Contains("ArmySummonItem(Clone): [button] \"1\"", after);
+        host.Execute("click ArmySummonItem(Clone)");
+        host.Execute("tap 5 -4");
+        Assert.Contains("Army(Clone): at (5, -2.5)", host.Show());
+        Assert.Empty(Runtime.Errors);
+    }
 }
