@@ -25,7 +25,7 @@ public class PlayLevelTests
     }
 
     /// <summary>Taps the army icon once it is enabled, then the middle bridge.</summary>
-    static GameObject Summon(Host host, string bridge = "17 -4")
+    static GameObject Summon(Host host, string bridge = "17 -8")
     {
         host.Execute("wait 1.2");
         host.Execute("click ArmySummonItem(Clone)");
@@ -47,12 +47,12 @@ public class PlayLevelTests
 
         host.Execute("click ArmySummonItem(Clone)");
         var choosing = host.Show();
-        Assert.Contains("BridgeButton1: at (5, -4)", choosing);
-        Assert.Contains("BridgeButton2: at (17, -4)", choosing);
+        Assert.Contains("BridgeButton1: at (5, -8)", choosing);
+        Assert.Contains("BridgeButton2: at (17, -8)", choosing);
 
-        host.Execute("tap 17 -4");
+        host.Execute("tap 17 -8");
         var placed = host.Show();
-        Assert.Contains("Army(Clone): at (17, -2.5)", placed);
+        Assert.Contains("Army(Clone): at (17, -6.5)", placed);
         Assert.Contains("ArmySummonItem(Clone): [button, disabled]", placed);
         Assert.DoesNotContain("BridgeButton2", placed);
         Assert.Equal(CountdownStatus.Running, CountdownService.Instance.status);
@@ -68,7 +68,7 @@ public class PlayLevelTests
         var controller = army.GetComponent<ArmyController>();
         Assert.Equal(UnitState.Idle, controller.army.state);
 
-        host.Execute("swipe 17 -2.5 17 3");
+        host.Execute("swipe 17 -6.5 17 3");
         Assert.Equal(UnitDirection.Up, controller.army.direction);
         Assert.Equal(UnitState.Walking_nonInput, controller.army.state);
         float y = army.transform.position.y;
@@ -258,7 +258,7 @@ public class PlayLevelTests
     {
         var host = Play();
         var army = Summon(host);
-        host.Execute("swipe 17 -2.5 17 3");
+        host.Execute("swipe 17 -6.5 17 3");
 
         host.Execute("click PauseButton");
         var paused = host.Show();
@@ -321,10 +321,10 @@ public class PlayLevelTests
         Assert.True(items[PowerUpType.Ability_Viking].GetComponent<Button>().Press());
         host.Execute("wait 0.1");
         Assert.Contains("BridgeButton3", host.Show());
-        host.Execute("tap 29 -4");
+        host.Execute("tap 29 -8");
         var viking = Game.Instance.armies.Last().GetComponent<ArmyController>();
         Assert.Equal(ArmyType.VikingArmy, viking.army.type);
-        Assert.Equal(new Vector3(29, -4, 0), viking.transform.position);
+        Assert.Equal(new Vector3(29, -8, 0), viking.transform.position);
         Assert.True(items[PowerUpType.Ability_Viking].GetComponent<PowerUpSummonItem>().waitForArmyDeath);
         Assert.Empty(Runtime.Errors);
     }
@@ -336,11 +336,11 @@ public class PlayLevelTests
         var army = Summon(host);
         var unit = army.GetComponent<ArmyController>().army;
         Object.FindObjectOfType<GameController>().CreateEnemyTrap(
-            new LevelEnemyTrap { type = EnemyTrapType.GoblinMine02, levelNo = 1, position = new Vector2(22, 8) });
+            new LevelEnemyTrap { type = EnemyTrapType.GoblinMine02, levelNo = 1, position = new Vector2(22, 4) });
         var mine = Object.FindObjectsOfType<EnemyTrapController>().Single(t => t.enemyTrap.type == EnemyTrapType.GoblinMine02);
         int full = unit.hitPoint;
 
-        host.Execute("swipe 17 -2.5 17 3");
+        host.Execute("swipe 17 -6.5 17 3");
         host.Execute("wait 3");
         Assert.Equal(full - 70, unit.hitPoint);
         host.Execute("wait 2");
@@ -386,8 +386,8 @@ public class PlayLevelTests
         Assert.DoesNotContain("BubbleText", after);
         Assert.Contains("ArmySummonItem(Clone): [button] \"1\"", after);
         host.Execute("click ArmySummonItem(Clone)");
-        host.Execute("tap 5 -4");
-        Assert.Contains("Army(Clone): at (5, -2.5)", host.Show());
+        host.Execute("tap 5 -8");
+        Assert.Contains("Army(Clone): at (5, -6.5)", host.Show());
         Assert.Empty(Runtime.Errors);
     }
 }
