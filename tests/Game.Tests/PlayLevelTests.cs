@@ -47,7 +47,7 @@ public class PlayLevelTests
 
         host.Execute("click ArmySummonItem(Clone)");
         var choosing = host.Show();
-        Assert.Contains("BridgeButton1: at (5, -8)", choosing);
+        Assert.Contains("BridgeButton1: at (2, -8)", choosing);
         Assert.Contains("BridgeButton2: at (17, -8)", choosing);
 
         host.Execute("tap 17 -8");
@@ -321,10 +321,10 @@ public class PlayLevelTests
         Assert.True(items[PowerUpType.Ability_Viking].GetComponent<Button>().Press());
         host.Execute("wait 0.1");
         Assert.Contains("BridgeButton3", host.Show());
-        host.Execute("tap 29 -8");
+        host.Execute("tap 32 -8");
         var viking = Game.Instance.armies.Last().GetComponent<ArmyController>();
         Assert.Equal(ArmyType.VikingArmy, viking.army.type);
-        Assert.Equal(new Vector3(29, -8, 0), viking.transform.position);
+        Assert.Equal(new Vector3(32, -8, 0), viking.transform.position);
         Assert.True(items[PowerUpType.Ability_Viking].GetComponent<PowerUpSummonItem>().waitForArmyDeath);
         Assert.Empty(Runtime.Errors);
     }
@@ -386,8 +386,51 @@ public class PlayLevelTests
         Assert.DoesNotContain("BubbleText", after);
         Assert.Contains("ArmySummonItem(Clone): [button] \"1\"", after);
         host.Execute("click ArmySummonItem(Clone)");
-        host.Execute("tap 5 -8");
-        Assert.Contains("Army(Clone): at (5, -6.5)", host.Show());
+        host.Execute("tap 2 -8");
+        Assert.Contains("Army(Clone): at (2, -6.5)", host.Show());
+        Assert.Empty(Runtime.Errors);
+    }
+
+    [Fact]
+    public void LevelOnesTutorialLeadsFromTheBarbarianIconToTheBridgeAndThroughTheSwipes()
+    {
+        var host = Play(1, user => NavigationService.Instance.sceneType = SceneType.GameScene);
+        var tutorial = Object.FindObjectOfType<TutorialObjective>();
+        host.Execute("wait 1.5");
+        Assert.Contains("BubbleText: \"Put the barbarian on the bridge and move with your finger\"", host.Show());
+        Assert.Contains("ArmySummonItem(Clone): [button, disabled]", host.Show());
+        host.Execute("click CloseButtonBubble");
+        host.Execute("wait 1");
+        host.Execute("click ArmySummonItem(Clone)");
+        host.Execute("wait 1");
+        Assert.Contains("BubbleText: \"Tap a bridge to place the barbarian\"", host.Show());
+        host.Execute("click CloseButtonBubble");
+        host.Execute("wait 1");
+        Assert.Contains("BridgeButton1", host.Show());
+
+        host.Execute("tap 2 -8");
+        host.Execute("wait 1");
+        Assert.Contains("BubbleText: \"Swipe and hold to move units: swipe up from the barbarian\"", host.Show());
+        Assert.Equal(0f, Time.timeScale);
+        host.Execute("click CloseButtonBubble");
+        host.Execute("wait 1");
+        host.Execute("swipe 2 -6.5 2 -2.5");
+        host.Execute("wait 1");
+        Assert.Contains("BubbleText: \"Now swipe right\"", host.Show());
+
+        var unit = Game.Instance.armies[0].transform;
+        host.Execute("click CloseButtonBubble");
+        host.Execute("wait 1");
+        host.Execute(string.Format(System.Globalization.CultureInfo.InvariantCulture, "swipe {0} {1} {2} {1}", unit.position.x, unit.position.y, unit.position.x + 4));
+        host.Execute("wait 2");
+        Assert.True(unit.position.x > 4);
+        Assert.Contains("BubbleText: \"Swipe up again\"", host.Show());
+        host.Execute("click CloseButtonBubble");
+        host.Execute("wait 1");
+        host.Execute(string.Format(System.Globalization.CultureInfo.InvariantCulture, "swipe {0} {1} {0} {2}", unit.position.x, unit.position.y, unit.position.y + 4));
+        host.Execute("wait 1");
+        Assert.Equal(6, tutorial.tutorialIndex);
+        Assert.DoesNotContain("BubbleText", host.Show());
         Assert.Empty(Runtime.Errors);
     }
 }
