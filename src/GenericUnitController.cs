@@ -57,11 +57,46 @@ public class GenericUnitController<T> : MonoBehaviour, IUnitController where T :
             return;
         }
         maxHitPoint = unit.hitPoint;
+        if (canvasController == null)
+        {
+            CreateCanvas();
+        }
         if (canvasController != null)
         {
             canvasController.CreateHPBar(unit.hitPoint, unit.level != null ? unit.level.levelNo : 99, unit.hitPointBarOffset);
         }
         Summon();
+    }
+
+    /// <summary>
+    /// Puts the bars over the unit from the canvas prefab GameController holds for its kind
+    /// (armies, enemies, buildings, gates); traps have none.
+    /// </summary>
+    private void CreateCanvas()
+    {
+        GameController gameController = FindObjectOfType<GameController>();
+        if (gameController == null)
+        {
+            return;
+        }
+        GameObject prefab = null;
+        if (unit.unitType == UnitType.Army)
+        {
+            prefab = gameController.armyCanvasPrefab;
+        }
+        else if (unit.unitType == UnitType.Enemy || unit.unitType == UnitType.EnemyBoss)
+        {
+            prefab = gameController.enemyCanvasPrefab;
+        }
+        else if (unit is EnemyBuilding building)
+        {
+            prefab = building.type == EnemyBuildingType.GoblinFenceGate ? gameController.gateCanvasPrefab : gameController.buildingCanvasPrefab;
+        }
+        if (prefab != null)
+        {
+            GameObject canvas = Instantiate(prefab, transform.position, Quaternion.identity, transform);
+            canvasController = canvas.GetComponent<CharacterCanvasController>();
+        }
     }
 
     public virtual void Update()
