@@ -433,4 +433,25 @@ public class PlayLevelTests
         Assert.DoesNotContain("BubbleText", host.Show());
         Assert.Empty(Runtime.Errors);
     }
+
+    [Fact]
+    public void LevelThreesBubbleThenAFingerDemoOverTheSummonedUnitUntilItRuns()
+    {
+        var host = Play(3, user => NavigationService.Instance.sceneType = SceneType.GameScene);
+        host.Execute("wait 1.5");
+        Assert.Contains("BubbleText: \"Drag the barbarian with your finger towards the main building\"", host.Show());
+        host.Execute("click CloseButtonBubble");
+        host.Execute("wait 1");
+        host.Execute("click ArmySummonItem(Clone)");
+        host.Execute("tap 17 -8");
+        host.Execute("wait 1");
+        var finger = GameObject.Find("FingerDemo(Clone)/Finger");
+        Assert.NotNull(finger);
+        Assert.Equal("ArmyCanvas(Clone)", finger.transform.parent.parent.name);
+        Assert.True(finger.activeSelf);
+
+        host.Execute("swipe 17 -6.5 17 -2");
+        Assert.False(finger.activeSelf);
+        Assert.Empty(Runtime.Errors);
+    }
 }
