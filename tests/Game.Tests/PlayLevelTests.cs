@@ -33,6 +33,15 @@ public class PlayLevelTests
         return Game.Instance.armies.Last();
     }
 
+    /// <summary>Walks the last placed unit over the grid's far end, which ends the level.</summary>
+    static void CrossTheField(Host host)
+    {
+        var army = Game.Instance.armies.Last();
+        army.transform.position = new Vector3(17, 68, 0);
+        host.Execute("swipe 17 68 17 72");
+        host.Execute("wait 3");
+    }
+
     static EnemyBuildingController Building(EnemyBuildingType type) =>
         Object.FindObjectsOfType<EnemyBuildingController>().First(b => b.enemyBuilding.type == type);
 
@@ -191,7 +200,7 @@ public class PlayLevelTests
         foreach (var building in Object.FindObjectsOfType<EnemyBuildingController>())
             if (game.remainingHitPoint > game.totalHitPoint * (1 - level.starPercent1 / 100f))
                 building.GetDamage(building.enemyBuilding.hitPoint);
-        host.Execute("wait 34");
+        CrossTheField(host);
 
         Assert.Equal(GameStatus.Completed, game.status);
         var user = UserService.Instance.user;
@@ -227,7 +236,7 @@ public class PlayLevelTests
         Summon(host);
         foreach (var building in Object.FindObjectsOfType<EnemyBuildingController>())
             building.GetDamage(building.enemyBuilding.hitPoint);
-        host.Execute("wait 34");
+        CrossTheField(host);
         host.Execute("click ChestButton");
         host.Execute("wait 2");
         host.Execute("click ChestButton");
@@ -241,7 +250,7 @@ public class PlayLevelTests
         foreach (var building in Object.FindObjectsOfType<EnemyBuildingController>())
             building.GetDamage(building.enemyBuilding.hitPoint);
         Summon(host);
-        host.Execute("wait 34");
+        CrossTheField(host);
         host.Execute("click ChestButton");
         host.Execute("wait 2");
         host.Execute("click ChestButton");
