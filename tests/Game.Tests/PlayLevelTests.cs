@@ -463,4 +463,22 @@ public class PlayLevelTests
         Assert.False(finger.activeSelf);
         Assert.Empty(Runtime.Errors);
     }
+
+    [Fact]
+    public void AFlameThrowerBurnsTheUnitsInItsReachTimeAfterTime()
+    {
+        var host = Play(6);
+        var army = Summon(host);
+        var unit = army.GetComponent<ArmyController>().army;
+        // Facing down, two tiles above the unit.
+        Object.FindObjectOfType<GameController>().CreateEnemyBuilding(new LevelEnemyBuilding
+            { type = EnemyBuildingType.GoblinFlameThrower, levelNo = 1, position = new Vector2(22, 0), unitDirection = UnitDirection.Down });
+        var flame = Building(EnemyBuildingType.GoblinFlameThrower);
+        host.Execute("wait 1");
+        Assert.Contains(army.GetComponent<IUnitController>(), flame.areaDmgList);
+        int full = unit.hitPoint;
+        host.Execute("wait 4");
+        Assert.True(unit.hitPoint <= full - 2 * 8);
+        Assert.Empty(Runtime.Errors);
+    }
 }
