@@ -57,6 +57,10 @@ public class GenericUnitController<T> : MonoBehaviour, IUnitController where T :
             return;
         }
         maxHitPoint = unit.hitPoint;
+        // One prefab serves every unit of a kind, so the instance takes its unit's name, as a
+        // prefab of its own would give it ("GoblinBase(Clone)").
+        string unitName = ((Object)unit).name;
+        gameObject.name = unitName.EndsWith("(Clone)") ? unitName : unitName + "(Clone)";
         if (canvasController == null)
         {
             CreateCanvas();

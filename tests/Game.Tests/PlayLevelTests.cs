@@ -61,7 +61,7 @@ public class PlayLevelTests
 
         host.Execute("tap 17 -8");
         var placed = host.Show();
-        Assert.Contains("Army(Clone): at (17, -6.5)", placed);
+        Assert.Contains("Barbarian(Clone): at (17, -6.5)", placed);
         Assert.Contains("ArmySummonItem(Clone): [button, disabled]", placed);
         Assert.DoesNotContain("BridgeButton2", placed);
         Assert.Equal(CountdownStatus.Running, CountdownService.Instance.status);
@@ -396,7 +396,7 @@ public class PlayLevelTests
         Assert.Contains("ArmySummonItem(Clone): [button] \"1\"", after);
         host.Execute("click ArmySummonItem(Clone)");
         host.Execute("tap 2 -8");
-        Assert.Contains("Army(Clone): at (2, -6.5)", host.Show());
+        Assert.Contains("Barbarian(Clone): at (2, -6.5)", host.Show());
         Assert.Empty(Runtime.Errors);
     }
 
