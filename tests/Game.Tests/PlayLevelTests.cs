@@ -118,6 +118,13 @@ public class PlayLevelTests
         Assert.True(army.transform.position.x < 20);
         Assert.True(gameBase.enemyBuilding.hitPoint < 400);
         Assert.True(Game.Instance.remainingHitPoint < Game.Instance.totalHitPoint);
+
+        // A fallen unit leaves the field and its icon can place another.
+        armyController.GetDamage(1000);
+        host.Execute("wait 1");
+        Assert.False(army);
+        Assert.Empty(Game.Instance.armies);
+        Assert.Contains("ArmySummonItem(Clone): [button] \"1\"", host.Show());
         Assert.Empty(Runtime.Errors);
     }
 
