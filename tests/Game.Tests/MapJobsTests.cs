@@ -177,17 +177,38 @@ public class MapJobsTests
             user.userArmies.ForEach(a => a.isSelected = false);
         });
         host.Execute("click " + ItemName(2));
-        // The army is chosen in the army list (another view); here it is chosen in the record.
-        UserService.Instance.user.userArmies[0].isSelected = true;
 
+        // With no army chosen, Play opens the army list with an alert and closes the preview.
+        host.Execute("click PlayButton");
+        host.Execute("wait 0.5");
+        var alert = host.Show();
+        Assert.Contains("Description: \"You need to select at least 1 army\"", alert);
+        Assert.Contains("Title: \"ARMY SELECTION\"", alert);
+        Assert.DoesNotContain("Level - 2", alert);
+        Assert.Equal(5, UserService.Instance.user.energy);
+
+        host.Execute("click UseButton");
+        host.Execute("click ArmySelectionPanel(Clone)/CloseButton");
+        host.Execute("wait 0.1");
+        host.Execute("click " + ItemName(2));
         host.Execute("click PlayButton");
 
-        // The game scene is another view; this stops at the switch to it.
         Assert.Equal(2, LevelService.Instance.level.id);
         Assert.Equal(4, UserService.Instance.user.energy);
         Assert.Equal(2, SavedUser().lastLevelNo);
         Assert.Equal(SceneType.GameScene, NavigationService.Instance.sceneType);
         Assert.Contains("LoadingBar: slider", host.Show());
+
+        // The game scene plays level 2, with the army chosen in the list.
+        host.Execute("wait 2");
+        var game = host.Show();
+        Assert.Contains("== GameScene ==", game);
+        Assert.Contains("LevelText[0]: \"2\"", game);
+        Assert.Contains("TimeText: \"0:30\"", game);
+        // Level 2's bases at tiles (23, 51), (16, 44), (30, 44), its main building at (22, 30).
+        Assert.Contains("GoblinBase(Clone)[0]: at (18, 45)\nGoblinBase(Clone)[1]: at (11, 38)\nGoblinBase(Clone)[2]: at (25, 38)", game.Replace("\r", ""));
+        Assert.Contains("GoblinMainBuilding(Clone): at (17, 24)", game);
+        Assert.Contains("ArmySummonItem(Clone): [button] \"1\"", game);
         Assert.Empty(Runtime.Errors);
     }
 
