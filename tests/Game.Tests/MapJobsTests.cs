@@ -261,7 +261,7 @@ public class MapJobsTests
     }
 
     [Fact]
-    public void TheFirstVisitToTheMapStartsTheTutorialWhichLeadsFromTheArmyButtonToTheCommanderListAndLevelOne()
+    public void TheFirstVisitToTheMapStartsTheTutorialWhichLeadsThroughTheArmyAndCommanderListsToLevelOneAndItsTutorial()
     {
         var host = AtMap();
 
@@ -278,11 +278,17 @@ public class MapJobsTests
         Assert.DoesNotContain("BubbleText", army);
         Assert.DoesNotContain(UserService.Instance.user.userArmies, a => a.isSelected);
 
-        // The army list belongs to another view: its Use button, in the tutorial, moves it on.
-        var tutorial = UnityEngine.Object.FindObjectOfType<TutorialObjective1>();
-        tutorial.CheckTutorialStatus();
+        // The army list points at the Barbarian, whose Use picks it and closes the list.
+        host.Execute("click ArmyButton");
         host.Execute("wait 1");
-        Assert.Contains("BubbleText: \"Well done! Now choose the commander", host.Show());
+        Assert.True(GameObject.Find("ArmySelectionPanel(Clone)/Arrow").activeSelf);
+        Assert.Contains("ArmyItem(Clone)[0]: [button]\n  LevelText[0]: \"1\"\n  UseButton: [button] \"USE\"", host.Show().Replace("\r", ""));
+        host.Execute("click UseButton");
+        host.Execute("wait 1");
+        Assert.Equal(new[] { ArmyType.Barbarian }, SavedUser().userArmies.Where(a => a.isSelected).Select(a => a.type));
+        var commander = host.Show();
+        Assert.Contains("BubbleText: \"Well done! Now choose the commander", commander);
+        Assert.DoesNotContain("ArmyItem", commander);
 
         host.Execute("click CloseButtonBubble");
         host.Execute("wait 1");
@@ -308,6 +314,16 @@ public class MapJobsTests
         Assert.Contains("Title: \"Level - 1\"", preview);
         Assert.True(GameObject.Find("LevelSelectionPanel(Clone)/Arrow").activeSelf);
         Assert.Contains("PlayButton: [button] \"Play\"", preview);
+
+        // Play starts level 1 with the Barbarian, and level 1's own tutorial greets the player.
+        host.Execute("click PlayButton");
+        host.Execute("wait 3");
+        var game = host.Show();
+        Assert.Contains("== GameScene ==", game);
+        Assert.Contains("BubbleText: \"Put the barbarian on the bridge and move with your finger\"", game);
+        Assert.Contains("LevelText[0]: \"1\"", game);
+        Assert.NotNull(UnityEngine.Object.FindObjectOfType<TutorialObjective>());
+        Assert.Equal(ArmyType.Barbarian, UnityEngine.Object.FindObjectOfType<ArmySummonItem>().army.type);
         Assert.Empty(Runtime.Errors);
     }
 
