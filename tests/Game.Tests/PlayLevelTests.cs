@@ -302,6 +302,52 @@ public class PlayLevelTests
     }
 
     [Fact]
+    public void BeforeTheClockStartsTheArmyAndPowerUpButtonsChangeTheLoadoutAndClosingTheListRebuildsTheBarAndResumes()
+    {
+        var host = Play(11, user =>
+        {
+            user.lastUnlockedLevelNo = 11;
+            user.userArmies.Find(a => a.type == ArmyType.ElfArcher).isUnlocked = true;
+            foreach (var p in user.powerUps) p.isSelected = false;
+            user.powerUps.Find(p => p.type == PowerUpType.Fireball).count = 2;
+        });
+        host.Execute("wait 0.1");
+
+        // The army list pauses the game; the Elf Archer joins the Barbarian, and closing rebuilds the bar.
+        host.Execute("click ArmyButton");
+        host.Execute("wait 0.1");
+        Assert.Equal(GameStatus.Paused, Game.Instance.status);
+        host.Execute("click Available/ArmyItem(Clone)/UseButton");
+        host.Execute("click ArmySelectionPanel(Clone)/CloseButton");
+        host.Execute("wait 0.1");
+        Assert.Equal(GameStatus.Running, Game.Instance.status);
+        Assert.Equal(new[] { ArmyType.Barbarian, ArmyType.ElfArcher },
+            Object.FindObjectsOfType<ArmySummonItem>().Select(i => i.army.type).OrderBy(t => t));
+        Assert.Contains("ArmySummonItem(Clone)[1]", host.Show());
+
+        // The power-up list likewise: the Fireball is chosen and its icon joins the power-up bar.
+        host.Execute("click PowerUpButton");
+        host.Execute("wait 0.1");
+        Assert.Equal(GameStatus.Paused, Game.Instance.status);
+        host.Execute("click UseButton");
+        host.Execute("click PowerUpSelectionPanel(Clone)/CloseButton");
+        host.Execute("wait 1");
+        Assert.Equal(GameStatus.Running, Game.Instance.status);
+        var bar = GameObject.Find("PowerUps").GetComponentsInChildren<PowerUpSummonItem>();
+        Assert.Equal(PowerUpType.Fireball, Assert.Single(bar).powerUp.type);
+        Assert.Contains("PowerUpSummonItem(Clone)[1]: [button] \"x2\"", host.Show());
+
+        // The first unit starts the clock, and the loadout buttons go.
+        host.Execute("click ArmySummonItem(Clone)[0]");
+        host.Execute("tap 17 -8");
+        var playing = host.Show();
+        Assert.Equal(CountdownStatus.Running, CountdownService.Instance.status);
+        Assert.DoesNotContain("ArmyButton", playing);
+        Assert.DoesNotContain("PowerUpButton", playing);
+        Assert.Empty(Runtime.Errors);
+    }
+
+    [Fact]
     public void AFireballAimedByDragStrikesWhereTheFingerLiftsPlus10AddsTimeAndTheCommandersAbilitySummonsOnABridge()
     {
         var host = Play(6, user =>
