@@ -172,7 +172,7 @@ public class PlayLevelTests
     }
 
     [Fact]
-    public void TheClockCountsDownFromTheLevelsTimeAndAtZeroWithNoStarTheLevelIsLostWithItsHint()
+    public void TheClockCountsDownFromTheLevelsTimeAndAtZeroWithNoStarTheLevelIsLostWithItsHintThenRetryOrMap()
     {
         var host = Play(2);
         Assert.Contains("TimeText: \"0:30\"", host.Show());
@@ -194,6 +194,16 @@ public class PlayLevelTests
         Assert.Equal(energy - 1, UserService.Instance.user.energy);
         Assert.Contains("TimeText: \"0:30\"", host.Show());
         Assert.Equal(GameStatus.Running, Game.Instance.status);
+
+        // Lost again (level 2's bubble first, then the unit crosses), the Map button leaves for the map.
+        host.Execute("click CloseButtonBubble");
+        Summon(host);
+        CrossTheField(host);
+        Assert.Contains("Title: \"Level failed\"", host.Show());
+        host.Execute("click MenuButton");
+        host.Execute("wait 2");
+        Assert.Contains("== MapScene ==", host.Show());
+        Assert.Equal(SceneType.MapScene, NavigationService.Instance.sceneType);
         Assert.Empty(Runtime.Errors);
     }
 
@@ -237,7 +247,7 @@ public class PlayLevelTests
     }
 
     [Fact]
-    public void NextAfterAWinPlaysTheFollowingLevelAndReplayTheSameOne()
+    public void NextAfterAWinPlaysTheFollowingLevelReplayTheSameOneAndMapLeaves()
     {
         var host = Play(2);
         Summon(host);
@@ -266,11 +276,27 @@ public class PlayLevelTests
         host.Execute("wait 2");
         Assert.Equal(3, LevelService.Instance.level.id);
         Assert.Equal(GameStatus.Running, Game.Instance.status);
+
+        // Level 3 won too (past its bubble), the Map button leaves for the map.
+        host.Execute("click CloseButtonBubble");
+        foreach (var building in Object.FindObjectsOfType<EnemyBuildingController>())
+            building.GetDamage(building.enemyBuilding.hitPoint);
+        Summon(host);
+        CrossTheField(host);
+        host.Execute("click ChestButton");
+        host.Execute("wait 2");
+        host.Execute("click ChestButton");
+        host.Execute("wait 0.5");
+        Assert.Contains("Title: \"Level completed\"", host.Show());
+        host.Execute("click MenuButton");
+        host.Execute("wait 2");
+        Assert.Contains("== MapScene ==", host.Show());
+        Assert.Equal(SceneType.MapScene, NavigationService.Instance.sceneType);
         Assert.Empty(Runtime.Errors);
     }
 
     [Fact]
-    public void PauseStopsTheClockAndTheUnitsContinueResumesThemAndRestartPlaysTheLevelAgain()
+    public void PauseStopsTheClockAndTheUnitsContinueResumesThemRestartPlaysTheLevelAgainShopOpensOverItAndMapLeaves()
     {
         var host = Play();
         var army = Summon(host);
@@ -298,6 +324,23 @@ public class PlayLevelTests
         Assert.Empty(Game.Instance.armies);
         Assert.Equal(GameStatus.Running, Game.Instance.status);
         Assert.Contains("TimeText: \"2:00\"", host.Show());
+
+        // The pause's shop opens over it and closes back to it; its Map button leaves for the map.
+        host.Execute("click PauseButton");
+        host.Execute("click ShopButton");
+        host.Execute("wait 0.5");
+        var shop = host.Show();
+        Assert.Contains("Title[1]: \"SHOP\"", shop);
+        Assert.Contains("ShopItem(Clone)[4]: [button] \"Meat Refill\"", shop);
+        host.Execute("click ShopPanel(Clone)/CloseButton");
+        host.Execute("wait 0.5");
+        var pause = host.Show();
+        Assert.DoesNotContain("ShopItem", pause);
+        Assert.Contains("ContinueButton: [button] \"Continue\"", pause);
+        host.Execute("click MenuButton");
+        host.Execute("wait 2");
+        Assert.Contains("== MapScene ==", host.Show());
+        Assert.Equal(SceneType.MapScene, NavigationService.Instance.sceneType);
         Assert.Empty(Runtime.Errors);
     }
 
