@@ -561,6 +561,57 @@ public class PlayLevelTests
     }
 
     [Fact]
+    public void LevelFivesTutorialLeadsFromThePowerUpButtonThroughTheListToAFireballOnTheTrench()
+    {
+        // Reached from the map after level 4, with one fireball from an earlier chest.
+        var host = Play(5, user =>
+        {
+            NavigationService.Instance.sceneType = SceneType.GameScene;
+            user.lastUnlockedLevelNo = 5;
+            user.lastPlayedTutorialLevelNo = 4;
+            user.powerUps.Find(p => p.type == PowerUpType.Fireball).count = 1;
+        });
+        host.Execute("wait 1.5");
+        Assert.Contains("BubbleText: \"Choose the right target to use your fireball spell: tap the Power Up button\"", host.Show());
+        host.Execute("click CloseButtonBubble");
+        host.Execute("wait 1");
+        Assert.Contains("PowerUpButton: [button] \"Power Up\"\n  ArrowText: \"▼\"", host.Show().Replace("\r", ""));
+
+        // The first press only moves the tutorial on; its bubble's OK opens the list, where only the fireball can be used.
+        host.Execute("click PowerUpButton");
+        host.Execute("wait 1");
+        Assert.Contains("BubbleText: \"Pick the fireball from the list\"", host.Show());
+        host.Execute("click CloseButtonBubble");
+        host.Execute("wait 1");
+        Assert.True(GameObject.Find("PowerUpSelectionPanel(Clone)/Arrow").activeSelf);
+        var list = Object.FindObjectsOfType<PowerUpItem>();
+        Assert.Equal(PowerUpType.Fireball, Assert.Single(list, i => i.useButton.gameObject.activeSelf).powerUp.type);
+
+        host.Execute("click UseButton");
+        host.Execute("wait 1");
+        var chosen = host.Show();
+        Assert.Contains("BubbleText: \"Tap the fireball, then drag it onto a building and lift your finger\"", chosen);
+        Assert.DoesNotContain("POWER UP SELECTION", chosen);
+        Assert.True(UserService.Instance.user.powerUps.Find(p => p.type == PowerUpType.Fireball).isSelected);
+        host.Execute("click CloseButtonBubble");
+        host.Execute("wait 1");
+        var icon = GameObject.Find("PowerUps").transform.GetChild(0);
+        Assert.Equal(PowerUpType.Fireball, icon.GetComponent<PowerUpSummonItem>().powerUp.type);
+        Assert.True(icon.GetChild(6).gameObject.activeSelf);
+
+        // The right target: the archer trench at (17, 34).
+        var trench = Building(EnemyBuildingType.GoblinArcherTrench);
+        int hitPoints = trench.enemyBuilding.hitPoint;
+        host.Execute("click PowerUpSummonItem(Clone)[2]");
+        host.Execute("wait 0.5");
+        host.Execute("swipe 10 30 17 34");
+        host.Execute("wait 1");
+        Assert.True(trench.enemyBuilding.hitPoint < hitPoints);
+        Assert.Equal(0, UserService.Instance.user.powerUps.Find(p => p.type == PowerUpType.Fireball).count);
+        Assert.Empty(Runtime.Errors);
+    }
+
+    [Fact]
     public void AFlameThrowerBurnsTheUnitsInItsReachTimeAfterTime()
     {
         var host = Play(6);
