@@ -3,12 +3,15 @@ using UnityEngine;
 using UnityEngine.UI;
 
 /// <summary>
-/// The level-10 tutorial: only the army button works until the player opens the army list, where
-/// the elf archer is free; using it opens the battle's buttons again and ends the tutorial.
+/// The level-10 tutorial: a bubble tells the player the elf archer is free and only the army button
+/// works; its first press opens the army list, where the elf archer's Use unlocks and selects it,
+/// opens the battle's buttons again and ends the tutorial.
 /// </summary>
 public class TutorialObjective6 : TutorialItem
 {
     private GamePanel gamePanel;
+    private GameObject buttonGmo;
+    private GameObject armyButtonArrow;
 
     protected override void Start()
     {
@@ -19,11 +22,71 @@ public class TutorialObjective6 : TutorialItem
         {
             gamePanel.tObjective2 = this;
         }
+        StartingTutorial();
         base.Start();
     }
 
+    /// <summary>The bubble under "ConstantCanvas"; its OK points at the army button.</summary>
+    public override void CreateBubble()
+    {
+        buttonGmo = Instantiate(bubbleButton);
+        Button[] buttons = buttonGmo.GetComponentsInChildren<Button>();
+        buttons[0].onClick.AddListener(OnItemClick);
+        buttons[1].onClick.AddListener(OnItemClick);
+        tutorialTextBox = buttonGmo.GetComponentInChildren<Text>();
+        GetTextandImage();
+        buttonGmo.transform.SetParent(GameObject.Find("ConstantCanvas").transform);
+        buttonGmo.transform.localPosition = Constants.bubblePos;
+    }
+
+    public override void GetTextandImage()
+    {
+        ObjectiveItem objective = tutorial.objectives[0];
+        tutorialTextBox.text = Singleton<UserService>.Instance.user.language == Language.Turkish ? objective.tutorialTextTr : objective.tutorialText;
+    }
+
+    public override void OnItemClick()
+    {
+        HideBubble();
+        ShowIndicatorArrow(GameObject.Find("ArmyButton"));
+    }
+
+    public override void HideBubble()
+    {
+        buttonGmo.SetActive(false);
+    }
+
+    /// <summary>The target's arrow is its first child.</summary>
+    public override void ShowIndicatorArrow(GameObject gmo)
+    {
+        armyButtonArrow = gmo.transform.GetChild(0).gameObject;
+        armyButtonArrow.SetActive(true);
+        isArrowOn = true;
+    }
+
+    public override void HideIndicatorArrow()
+    {
+        if (armyButtonArrow)
+        {
+            armyButtonArrow.SetActive(false);
+        }
+        isArrowOn = false;
+    }
+
     /// <summary>
-    /// At step 1 the army list has just opened: its items get this objective.
+    /// The army button's first press (GamePanel.ArmyButtonOnClick) lands here: the army list opens.
+    /// </summary>
+    public override void CheckTutorialStatus()
+    {
+        objectiveNumber++;
+        HideBubble();
+        HideIndicatorArrow();
+        navigation.InstantiatePanel(PanelType.ArmySelectionPanel, true);
+    }
+
+    /// <summary>
+    /// At step 1 the army list has just opened: once it has started, its items get this objective
+    /// and its arrow points at them.
     /// </summary>
     public override IEnumerator GetNecesseries(int index)
     {
@@ -34,12 +97,12 @@ public class TutorialObjective6 : TutorialItem
             {
                 item.tObjective2 = this;
             }
+            ArmySelectionPanel list = FindObjectOfType<ArmySelectionPanel>();
+            if (list)
+            {
+                list.arrow.SetActive(true);
+            }
         }
-    }
-
-    public override void CheckTutorialStatus()
-    {
-        objectiveNumber++;
     }
 
     public void OpenButtons()

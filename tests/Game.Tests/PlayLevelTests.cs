@@ -612,6 +612,48 @@ public class PlayLevelTests
     }
 
     [Fact]
+    public void LevelTensTutorialGivesTheElfArcherFreeFromTheArmyListAndThenOpensTheBattle()
+    {
+        var host = Play(10, user =>
+        {
+            NavigationService.Instance.sceneType = SceneType.GameScene;
+            user.lastUnlockedLevelNo = 10;
+            user.lastPlayedTutorialLevelNo = 9;
+        });
+        host.Execute("wait 1.5");
+        var bubble = host.Show();
+        Assert.Contains("BubbleText: \"A comrade in arms: tap the Army button, the elf archer joins you for free\"", bubble);
+        Assert.Contains("ArmySummonItem(Clone): [button, disabled]", bubble);
+        host.Execute("click CloseButtonBubble");
+        host.Execute("wait 1");
+        Assert.Contains("ArmyButton: [button] \"Army\"\n  ArrowText: \"▼\"", host.Show().Replace("\r", ""));
+
+        // The first press opens the list, where the still locked elf archer can be used.
+        host.Execute("click ArmyButton");
+        host.Execute("wait 1");
+        Assert.True(GameObject.Find("ArmySelectionPanel(Clone)/Arrow").activeSelf);
+        var elf = Object.FindObjectsOfType<ArmyItem>().Single(i => i.useButton.gameObject.activeSelf);
+        Assert.Equal(ArmyType.ElfArcher, elf.army.type);
+        Assert.False(elf.userArmy.isUnlocked);
+        int gold = UserService.Instance.user.totalGold;
+
+        host.Execute("click UseButton");
+        host.Execute("wait 2");
+        var battle = host.Show();
+        Assert.DoesNotContain("ARMY SELECTION", battle);
+        Assert.Contains("ArmySummonItem(Clone)[0]: [button] \"1\"\nArmySummonItem(Clone)[1]: [button] \"1\"", battle.Replace("\r", ""));
+        Assert.Null(Object.FindObjectOfType<TutorialObjective6>());
+        var saved = JsonUtility.FromJson<UserData>(PlayerPrefs.GetString("UserData.json")).userArmies.Find(a => a.type == ArmyType.ElfArcher);
+        Assert.True(saved.isUnlocked && saved.isSelected);
+        Assert.Equal(gold, UserService.Instance.user.totalGold);
+
+        host.Execute("click ArmySummonItem(Clone)[1]");
+        host.Execute("tap 17 -8");
+        Assert.Equal(ArmyType.ElfArcher, Game.Instance.armies.Single().GetComponent<ArmyController>().army.type);
+        Assert.Empty(Runtime.Errors);
+    }
+
+    [Fact]
     public void AFlameThrowerBurnsTheUnitsInItsReachTimeAfterTime()
     {
         var host = Play(6);
