@@ -33,6 +33,23 @@ static class Launch
         return host;
     }
 
+    /// <summary>
+    /// From the splash to the menu through the player (a new save folder unless one is given);
+    /// <paramref name="player"/> then edits the record there, which is saved.
+    /// </summary>
+    public static Host AtMenu(string folder = null, Action<UserData> player = null)
+    {
+        var host = Play(folder ?? NewSaveFolder());
+        host.Execute("wait 3");
+        if (player != null)
+        {
+            var users = UserService.Instance;
+            player(users.user);
+            users.Save(users.user);
+        }
+        return host;
+    }
+
     /// <summary>What the splash screen starts at launch, then the first frame.</summary>
     public static void Startup()
     {

@@ -10,23 +10,14 @@ using Xunit;
 /// </summary>
 public class LoadoutShopEnergyTests
 {
-    static Host Menu(string folder)
-    {
-        var host = Launch.Play(folder);
-        host.Execute("wait 3");
-        return host;
-    }
-
     static UserData User => UserService.Instance.user;
 
     /// <summary>Changes the record as a returning player's would be, saved, then starts again.</summary>
     static Host Returning(Action<UserData> change)
     {
         var folder = Launch.NewSaveFolder();
-        Menu(folder);
-        change(User);
-        UserService.Instance.Save(User);
-        return Menu(folder);
+        Launch.AtMenu(folder, change);
+        return Launch.AtMenu(folder);
     }
 
     static List<ArmyType> SelectedArmies() => User.userArmies.Where(a => a.isSelected).Select(a => a.type).ToList();
@@ -37,7 +28,7 @@ public class LoadoutShopEnergyTests
     public void Job16_ArmiesAreChosenAndRemovedInTheArmyListAndTheChoiceIsSaved()
     {
         var folder = Launch.NewSaveFolder();
-        var host = Menu(folder);
+        var host = Launch.AtMenu(folder);
         host.Execute("click ArmyButton");
         host.Execute("wait 0.1");
         host.Execute("click Available/ArmyItem(Clone)/UnlockButton");
@@ -53,14 +44,14 @@ public class LoadoutShopEnergyTests
         Assert.Contains("RemoveButton: [button] \"REMOVE\"", list);
         Assert.Contains("UseButton: [button] \"USE\"", list);
         Assert.Empty(Runtime.Errors);
-        Menu(folder);
+        Launch.AtMenu(folder);
         Assert.Equal(new[] { ArmyType.ElfArcher }, SelectedArmies());
     }
 
     [Fact]
     public void Job17_TheNextArmyIsUnlockedForItsGoldAndShortGoldOpensTheShop()
     {
-        var host = Menu(Launch.NewSaveFolder());
+        var host = Launch.AtMenu();
         User.totalGold = 150;
         host.Execute("click ArmyButton");
         host.Execute("wait 0.1");
@@ -82,7 +73,7 @@ public class LoadoutShopEnergyTests
     [Fact]
     public void Job18_AnArmysPageShowsItAndUpgradesItForTheLevelsPrice()
     {
-        var host = Menu(Launch.NewSaveFolder());
+        var host = Launch.AtMenu();
         host.Execute("click ArmyButton");
         host.Execute("wait 0.1");
         host.Execute("click Selected/ArmyItem(Clone)");
@@ -108,7 +99,7 @@ public class LoadoutShopEnergyTests
     [Fact]
     public void Job19_PowerUpsWaitForLevelFiveThenUpToThreeAreChosenAndOneRemoved()
     {
-        var host = Menu(Launch.NewSaveFolder());
+        var host = Launch.AtMenu();
         host.Execute("click PowerUpButton");
         host.Execute("wait 0.1");
         host.Execute("click BuyButton[0]");
@@ -138,7 +129,7 @@ public class LoadoutShopEnergyTests
     [Fact]
     public void Job20_APowerUpIsBoughtFromItsRowAndItsPageWaitsForLevelSix()
     {
-        var host = Menu(Launch.NewSaveFolder());
+        var host = Launch.AtMenu();
         host.Execute("click PowerUpButton");
         host.Execute("wait 0.1");
         Assert.Contains("BuyButton[0]: [button] \"20\"", host.Show());
@@ -161,7 +152,7 @@ public class LoadoutShopEnergyTests
     [Fact]
     public void Job15_TheCommanderIsUpgradedForGoldAndLiftsThePowerUpsAndItsArmies()
     {
-        var host = Menu(Launch.NewSaveFolder());
+        var host = Launch.AtMenu();
         host.Execute("click CommanderButton");
         host.Execute("wait 0.1");
         var page = host.Show();
@@ -187,7 +178,7 @@ public class LoadoutShopEnergyTests
     [Fact]
     public void Job22_AGoldPackIsAskedOfTheStoreAnswersUnpaidAndCreditsNothing()
     {
-        var host = Menu(Launch.NewSaveFolder());
+        var host = Launch.AtMenu();
         host.Execute("click ShopButton");
         host.Execute("wait 0.1");
         Assert.Contains("BuyText[2]: \"$4.99\"", host.Show());
@@ -204,7 +195,7 @@ public class LoadoutShopEnergyTests
     [Fact]
     public void Job23_MeatIsRefilledAndItsStorageEnlargedForGoldFromTheShopAndTheItemsPage()
     {
-        var host = Menu(Launch.NewSaveFolder());
+        var host = Launch.AtMenu();
         User.energy = 2;
         host.Execute("click ShopButton");
         host.Execute("wait 0.1");
@@ -225,7 +216,7 @@ public class LoadoutShopEnergyTests
     [Fact]
     public void Job24_ShopPowerUpsSellAfterLevelFiveFromTheRowAndFromTheirPage()
     {
-        var host = Menu(Launch.NewSaveFolder());
+        var host = Launch.AtMenu();
         host.Execute("click ShopButton");
         host.Execute("wait 0.1");
         host.Execute("click PowerUpContent/ShopItem(Clone)[0]");
@@ -245,7 +236,7 @@ public class LoadoutShopEnergyTests
 
     static Host NoMeatPopup(int gold = 500)
     {
-        var host = Menu(Launch.NewSaveFolder());
+        var host = Launch.AtMenu();
         User.energy = 0;
         User.totalGold = gold;
         UserService.Instance.Save(User);

@@ -11,24 +11,10 @@ using Xunit;
 /// </summary>
 public class MapJobsTests
 {
-    /// <summary>From the splash to the menu; <paramref name="player"/> edits the saved record there.</summary>
-    static Host AtMenu(Action<UserData> player = null)
-    {
-        var host = Launch.Play(Launch.NewSaveFolder());
-        host.Execute("wait 3");
-        if (player != null)
-        {
-            var users = UserService.Instance;
-            player(users.user);
-            users.Save(users.user);
-        }
-        return host;
-    }
-
     /// <summary>The menu's Play, then the map once it has loaded.</summary>
     static Host AtMap(Action<UserData> player = null)
     {
-        var host = AtMenu(player);
+        var host = Launch.AtMenu(player: player);
         host.Execute("click PlayButton");
         host.Execute("wait 1");
         Assert.Contains("== MapScene ==", host.Show());
@@ -59,7 +45,7 @@ public class MapJobsTests
     [Fact]
     public void ThePlayButtonOfTheMenuShowsTheLoadingPanelAndThenTheMapWithAllLevelsAndTheTopBar()
     {
-        var host = AtMenu();
+        var host = Launch.AtMenu();
 
         host.Execute("click PlayButton");
         Assert.Contains("LoadingBar: slider", host.Show());
@@ -241,7 +227,7 @@ public class MapJobsTests
     [Fact]
     public void TheProfileListsTheCommandersAndItsUseButtonSavesTheChoiceThenFailsToRefreshTheList()
     {
-        var host = AtMenu(user => user.name = "Ada");
+        var host = Launch.AtMenu(player: user => user.name = "Ada");
 
         host.Execute("click UserProfileButton");
         host.Execute("wait 0.1");

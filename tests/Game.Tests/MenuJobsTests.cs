@@ -7,20 +7,13 @@ using Xunit;
 /// <summary>The jobs reached from the main menu (and the first-run setup), played from the program's start.</summary>
 public class MenuJobsTests
 {
-    static Host Menu(string folder)
-    {
-        var host = Launch.Play(folder);
-        host.Execute("wait 3");
-        return host;
-    }
-
     static AudioSource[] Sources() => SoundService.Instance.GetComponentsInChildren<AudioSource>();
 
     [Fact]
     public void TheOptionsTogglesMuteSoundEffectsAndMusicAndTheChoiceOutlivesARestart()
     {
         var folder = Launch.NewSaveFolder();
-        var host = Menu(folder);
+        var host = Launch.AtMenu(folder);
         host.Execute("click OptionsButton");
         Assert.Contains("SFXToggle: [x] toggle", host.Show());
 
@@ -33,7 +26,7 @@ public class MenuJobsTests
         Assert.All(Sources(), s => Assert.True(s.mute));
         host.Execute("wait 0.1");
 
-        host = Menu(folder);
+        host = Launch.AtMenu(folder);
         Assert.All(Sources(), s => Assert.True(s.mute));
         host.Execute("click OptionsButton");
         var options = host.Show();
@@ -49,7 +42,7 @@ public class MenuJobsTests
     [Fact]
     public void TheMenusLoginButtonSignsInAndHidesItselfAndTheOptionsFacebookToggleSignsOut()
     {
-        var host = Menu(Launch.NewSaveFolder());
+        var host = Launch.AtMenu();
         Assert.Contains("LoginButton: [button]", host.Show());
 
         host.Execute("click LoginButton");
@@ -76,7 +69,7 @@ public class MenuJobsTests
     public void DefaultResetsTheRecordAndTheSoundAndReloadsTheMenu()
     {
         var folder = Launch.NewSaveFolder();
-        var host = Menu(folder);
+        var host = Launch.AtMenu(folder);
         var users = UserService.Instance;
         users.user.totalGold = 120;
         users.user.lastUnlockedLevelNo = 7;
@@ -95,7 +88,7 @@ public class MenuJobsTests
         Assert.All(Sources(), s => Assert.False(s.mute));
         host.Execute("wait 0.1");
 
-        host = Menu(folder);
+        host = Launch.AtMenu(folder);
         var user = UserService.Instance.user;
         Assert.Equal(("", 500, 1, true, true), (user.name, user.totalGold, user.lastUnlockedLevelNo, user.hasSFX, user.hasMusic));
         Assert.Equal(130, user.levels.Count);
@@ -105,7 +98,7 @@ public class MenuJobsTests
     [Fact]
     public void TheAboutAndHelpPagesOpenFromTheOptionsAndClose()
     {
-        var host = Menu(Launch.NewSaveFolder());
+        var host = Launch.AtMenu();
         host.Execute("click OptionsButton");
 
         host.Execute("click AboutButton");
@@ -128,7 +121,7 @@ public class MenuJobsTests
     [Fact]
     public void TheRateUsPanelOpensFromTheMenuItsRateButtonDoesNothingAndItCloses()
     {
-        var host = Menu(Launch.NewSaveFolder());
+        var host = Launch.AtMenu();
         host.Execute("click RateUsButton");
         host.Execute("click RateButton");
         Assert.Contains("RateButton: [button]", host.Show());
@@ -144,7 +137,7 @@ public class MenuJobsTests
     public void KeyGEarnsAnAchievementOnceWithAPopUpAndTheListShowsItUnlocked()
     {
         var folder = Launch.NewSaveFolder();
-        var host = Menu(folder);
+        var host = Launch.AtMenu(folder);
 
         host.Execute("key G");
         Assert.Contains("NameText: \"Coin Collector\"", host.Show());
@@ -174,7 +167,7 @@ public class MenuJobsTests
     [Fact]
     public void TheMenuListsSampleFriendsWhileSignedOutAndTheFriendsScoresOnceSignedIn()
     {
-        var host = Menu(Launch.NewSaveFolder());
+        var host = Launch.AtMenu();
         var menu = host.Show();
         Assert.Contains("FriendName[0]: \"Ayla Tekin\"", menu);
         Assert.Contains("FriendScore[4]: \"2114790\"", menu);
@@ -197,7 +190,7 @@ public class MenuJobsTests
     [Fact]
     public void TheRequestsPanelListsTheSignedInPlayersRequestsSelectAllSwitchesThemAndItCloses()
     {
-        var host = Menu(Launch.NewSaveFolder());
+        var host = Launch.AtMenu();
         Assert.Contains("AcceptButton: [button, disabled]", host.Show());
         Assert.DoesNotContain("RequestHeader", host.Show());
         host.Execute("click LoginButton");
@@ -246,7 +239,7 @@ public class MenuJobsTests
         Assert.Contains("== MenuScene ==", menu);
         Assert.Contains("GoldText: \"500\"", menu);
         host.Execute("wait 0.1");
-        Menu(folder);
+        Launch.AtMenu(folder);
         Assert.Equal("Ada", UserService.Instance.user.name);
         Assert.Empty(Runtime.Errors);
     }

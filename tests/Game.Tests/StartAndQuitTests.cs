@@ -39,16 +39,14 @@ public class StartAndQuitTests
     [Fact]
     public void TheExitPanelOpensFromTheButtonOrEscapeNoHidesItAndYesEndsTheProgram()
     {
-        var host = Launch.Play(Launch.NewSaveFolder());
-        host.Execute("wait 3");
+        var host = Launch.AtMenu();
 
         host.Execute("click ExitButton");
         Assert.Contains("YesButton: [button]", host.Show());
         Assert.True(host.Execute("click NoButton"));
         Assert.DoesNotContain("YesButton", host.Show());
 
-        host = Launch.Play(Launch.NewSaveFolder());
-        host.Execute("wait 3");
+        host = Launch.AtMenu();
         host.Execute("key Escape");
         Assert.Contains("YesButton: [button]", host.Show());
         Assert.False(host.Execute("click YesButton"));
