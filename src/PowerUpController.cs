@@ -65,7 +65,7 @@ public class PowerUpController : MonoBehaviour
 
     /// <summary>
     /// Strikes the enemies within the power-up's range of where it was dropped; a healing one heals
-    /// the armies there instead.
+    /// the armies there instead. During the level-5 tutorial the strike moves it to its next bubble.
     /// </summary>
     public void DragAttack(Vector3 position, GameObject hitTemplate)
     {
@@ -83,6 +83,10 @@ public class PowerUpController : MonoBehaviour
         else
         {
             Singleton<GameService>.Instance.AreaDamage(position, powerUp.attackRange, powerUp.attackPoint, Constants.allEnemiesLayerMask);
+        }
+        if (tObjective)
+        {
+            tObjective.CheckTutorialStatus();
         }
     }
 

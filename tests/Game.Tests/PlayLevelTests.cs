@@ -608,6 +608,7 @@ public class PlayLevelTests
         host.Execute("wait 1");
         Assert.True(trench.enemyBuilding.hitPoint < hitPoints);
         Assert.Equal(0, UserService.Instance.user.powerUps.Find(p => p.type == PowerUpType.Fireball).count);
+        Assert.Contains("BubbleText: \"Good shot! The fireball burns every building and goblin in its circle\"", host.Show());
         Assert.Empty(Runtime.Errors);
     }
 
