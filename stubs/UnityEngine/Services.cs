@@ -31,7 +31,9 @@ namespace UnityEngine.Advertisements
                 {
                     showing.Remove(options);
                     Debug.Log("Advertisement: finished");
-                    options.resultCallback?.Invoke(ShowResult.Finished);
+                    // As in Unity, an exception thrown by the game's callback is logged and the game runs on.
+                    try { options.resultCallback?.Invoke(ShowResult.Finished); }
+                    catch (Exception e) { Runtime.Fail(e); }
                 }
             };
         }
