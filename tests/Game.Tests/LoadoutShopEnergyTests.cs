@@ -314,5 +314,26 @@ public class LoadoutShopEnergyTests
         host.Execute("wait 2.1");
         Assert.DoesNotContain(message, host.Show());
         Assert.Empty(Runtime.Errors);
+
+        // From a paused game with no meat, Restart opens the popup; the wheel hides the pause
+        // window (its "Pause" object) while it spins and shows it again when it closes.
+        Launch.Restart(Launch.NewSaveFolder());
+        User.lastPlayedTutorialLevelNo = 5;
+        User.lastCheckTime = DateTime.Now.ToString();
+        User.energy = 0;
+        UserService.Instance.Save(User);
+        var game = new Host(System.IO.TextWriter.Null);
+        game.Start("GameScene");
+        game.Execute("wait 1.5");
+        game.Execute("click PauseButton");
+        game.Execute("click RestartButton");
+        game.Execute("wait 1");
+        game.Execute("click AdButton");
+        game.Execute("wait 0.1");
+        Assert.False(GameObject.Find("PausePanel(Clone)").transform.Find("Pause").gameObject.activeSelf);
+        Assert.DoesNotContain("ContinueButton", game.Show());
+        game.Execute("wait 7");
+        Assert.Contains("ContinueButton: [button] \"Continue\"", game.Show());
+        Assert.Empty(Runtime.Errors);
     }
 }
