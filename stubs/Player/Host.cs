@@ -12,7 +12,7 @@ using UnityEngine.UI;
 
 public sealed class Host
 {
-    const string Help = "commands: show | click NAME | type NAME TEXT | tap X Y | swipe X1 Y1 X2 Y2 | key KEY | wait SECONDS | quit";
+    const string Help = "commands: show | click NAME | type NAME TEXT | tap X Y | swipe X1 Y1 X2 Y2 [HOLD] | key KEY | wait SECONDS | quit";
 
     readonly TextWriter output;
 
@@ -41,8 +41,10 @@ public sealed class Host
                 case "type": Type(Arg(parts, 1), string.Join(" ", parts.Skip(2))); break;
                 case "tap": Input.QueueTap(ScreenPoint(Number(parts, 1), Number(parts, 2))); Runtime.Run(0.2f); break;
                 case "swipe":
-                    Input.QueueSwipe(ScreenPoint(Number(parts, 1), Number(parts, 2)), ScreenPoint(Number(parts, 3), Number(parts, 4)));
-                    Runtime.Run(0.5f);
+                    float hold = parts.Length > 5 ? Number(parts, 5) : 0f;
+                    Input.QueueSwipe(ScreenPoint(Number(parts, 1), Number(parts, 2)), ScreenPoint(Number(parts, 3), Number(parts, 4)),
+                        (int)Math.Round(hold / Runtime.FrameStep));
+                    Runtime.Run(0.5f + hold);
                     break;
                 case "key": Input.QueueKey(Enum.Parse<KeyCode>(Arg(parts, 1), true)); Runtime.Run(0.1f); break;
                 case "wait": Runtime.Run(Number(parts, 1)); break;

@@ -86,13 +86,17 @@ namespace UnityEngine
             Pointer(start + 1, screenPoint, TouchPhase.Ended);
         }
 
-        /// <summary>Down at from (Began), moved in steps over the next frames (Moved, button held), up at to (Ended).</summary>
-        internal static void QueueSwipe(Vector2 from, Vector2 to)
+        /// <summary>
+        /// Down at from (Began), moved in steps over the next frames (Moved, button held), held still at
+        /// to for <paramref name="holdFrames"/> frames (Stationary), then up there (Ended).
+        /// </summary>
+        internal static void QueueSwipe(Vector2 from, Vector2 to, int holdFrames = 0)
         {
             int start = queue.Count;
             Pointer(start, from, TouchPhase.Began);
             for (int i = 1; i <= SwipeSteps; i++) Pointer(start + i, Vector2.Lerp(from, to, (float)i / SwipeSteps), TouchPhase.Moved);
-            Pointer(start + SwipeSteps + 1, to, TouchPhase.Ended);
+            for (int i = 1; i <= holdFrames; i++) Pointer(start + SwipeSteps + i, to, TouchPhase.Stationary);
+            Pointer(start + SwipeSteps + holdFrames + 1, to, TouchPhase.Ended);
         }
 
         static Frame Slot(int index)
