@@ -1,4 +1,5 @@
 using UnityEngine;
+using EnemyAiType = EnemyAiType1;
 
 public partial class LevelService : Singleton<LevelService>
 {
@@ -26,12 +27,12 @@ public partial class LevelService : Singleton<LevelService>
         // Bat nests run x = 2, 10, 18, 26, 34, 42 (step 8) in every row. They share each row's y
         // with the fences, between or next to fence positions. Each nest gets one aggressive
         // GoblinBat built by CreateEnemy.
-        AddEnemyBuilding(level, EnemyBuildingType.GoblinBatBase, new Vector2(2, 15), UnitDirection.None, 5, CreateEnemy(EnemyType.GoblinBat, 5, EnemyAiType1.Agressive));
-        AddEnemyBuilding(level, EnemyBuildingType.GoblinBatBase, new Vector2(10, 15), UnitDirection.None, 5, CreateEnemy(EnemyType.GoblinBat, 5, EnemyAiType1.Agressive));
-        AddEnemyBuilding(level, EnemyBuildingType.GoblinBatBase, new Vector2(18, 15), UnitDirection.None, 5, CreateEnemy(EnemyType.GoblinBat, 5, EnemyAiType1.Agressive));
-        AddEnemyBuilding(level, EnemyBuildingType.GoblinBatBase, new Vector2(26, 15), UnitDirection.None, 5, CreateEnemy(EnemyType.GoblinBat, 5, EnemyAiType1.Agressive));
-        AddEnemyBuilding(level, EnemyBuildingType.GoblinBatBase, new Vector2(34, 15), UnitDirection.None, 5, CreateEnemy(EnemyType.GoblinBat, 5, EnemyAiType1.Agressive));
-        AddEnemyBuilding(level, EnemyBuildingType.GoblinBatBase, new Vector2(42, 15), UnitDirection.None, 5, CreateEnemy(EnemyType.GoblinBat, 5, EnemyAiType1.Agressive));
+        AddEnemyBuilding(level, EnemyBuildingType.GoblinBatBase, new Vector2(2, 15), UnitDirection.None, 5, CreateEnemy(EnemyType.GoblinBat, 5, EnemyAiType.Agressive));
+        AddEnemyBuilding(level, EnemyBuildingType.GoblinBatBase, new Vector2(10, 15), UnitDirection.None, 5, CreateEnemy(EnemyType.GoblinBat, 5, EnemyAiType.Agressive));
+        AddEnemyBuilding(level, EnemyBuildingType.GoblinBatBase, new Vector2(18, 15), UnitDirection.None, 5, CreateEnemy(EnemyType.GoblinBat, 5, EnemyAiType.Agressive));
+        AddEnemyBuilding(level, EnemyBuildingType.GoblinBatBase, new Vector2(26, 15), UnitDirection.None, 5, CreateEnemy(EnemyType.GoblinBat, 5, EnemyAiType.Agressive));
+        AddEnemyBuilding(level, EnemyBuildingType.GoblinBatBase, new Vector2(34, 15), UnitDirection.None, 5, CreateEnemy(EnemyType.GoblinBat, 5, EnemyAiType.Agressive));
+        AddEnemyBuilding(level, EnemyBuildingType.GoblinBatBase, new Vector2(42, 15), UnitDirection.None, 5, CreateEnemy(EnemyType.GoblinBat, 5, EnemyAiType.Agressive));
         // Second row at y = 30. The fence x positions here differ from the first row: 9 fences
         // from 0 to 44, with no fence between 34 and 44.
         AddEnemyBuilding(level, EnemyBuildingType.GoblinFence, new Vector2(0, 30), UnitDirection.None, 1);
@@ -43,12 +44,12 @@ public partial class LevelService : Singleton<LevelService>
         AddEnemyBuilding(level, EnemyBuildingType.GoblinFence, new Vector2(29, 30), UnitDirection.None, 1);
         AddEnemyBuilding(level, EnemyBuildingType.GoblinFence, new Vector2(34, 30), UnitDirection.None, 1);
         AddEnemyBuilding(level, EnemyBuildingType.GoblinFence, new Vector2(44, 30), UnitDirection.None, 1);
-        AddEnemyBuilding(level, EnemyBuildingType.GoblinBatBase, new Vector2(2, 30), UnitDirection.None, 5, CreateEnemy(EnemyType.GoblinBat, 5, EnemyAiType1.Agressive));
-        AddEnemyBuilding(level, EnemyBuildingType.GoblinBatBase, new Vector2(10, 30), UnitDirection.None, 5, CreateEnemy(EnemyType.GoblinBat, 5, EnemyAiType1.Agressive));
-        AddEnemyBuilding(level, EnemyBuildingType.GoblinBatBase, new Vector2(18, 30), UnitDirection.None, 5, CreateEnemy(EnemyType.GoblinBat, 5, EnemyAiType1.Agressive));
-        AddEnemyBuilding(level, EnemyBuildingType.GoblinBatBase, new Vector2(26, 30), UnitDirection.None, 5, CreateEnemy(EnemyType.GoblinBat, 5, EnemyAiType1.Agressive));
-        AddEnemyBuilding(level, EnemyBuildingType.GoblinBatBase, new Vector2(34, 30), UnitDirection.None, 5, CreateEnemy(EnemyType.GoblinBat, 5, EnemyAiType1.Agressive));
-        AddEnemyBuilding(level, EnemyBuildingType.GoblinBatBase, new Vector2(42, 30), UnitDirection.None, 5, CreateEnemy(EnemyType.GoblinBat, 5, EnemyAiType1.Agressive));
+        AddEnemyBuilding(level, EnemyBuildingType.GoblinBatBase, new Vector2(2, 30), UnitDirection.None, 5, CreateEnemy(EnemyType.GoblinBat, 5, EnemyAiType.Agressive));
+        AddEnemyBuilding(level, EnemyBuildingType.GoblinBatBase, new Vector2(10, 30), UnitDirection.None, 5, CreateEnemy(EnemyType.GoblinBat, 5, EnemyAiType.Agressive));
+        AddEnemyBuilding(level, EnemyBuildingType.GoblinBatBase, new Vector2(18, 30), UnitDirection.None, 5, CreateEnemy(EnemyType.GoblinBat, 5, EnemyAiType.Agressive));
+        AddEnemyBuilding(level, EnemyBuildingType.GoblinBatBase, new Vector2(26, 30), UnitDirection.None, 5, CreateEnemy(EnemyType.GoblinBat, 5, EnemyAiType.Agressive));
+        AddEnemyBuilding(level, EnemyBuildingType.GoblinBatBase, new Vector2(34, 30), UnitDirection.None, 5, CreateEnemy(EnemyType.GoblinBat, 5, EnemyAiType.Agressive));
+        AddEnemyBuilding(level, EnemyBuildingType.GoblinBatBase, new Vector2(42, 30), UnitDirection.None, 5, CreateEnemy(EnemyType.GoblinBat, 5, EnemyAiType.Agressive));
         // Third row at y = 45. There are 8 fences here, with no fence between 14 and 24 or between
         // 34 and 44.
         AddEnemyBuilding(level, EnemyBuildingType.GoblinFence, new Vector2(0, 45), UnitDirection.None, 1);
@@ -59,12 +60,12 @@ public partial class LevelService : Singleton<LevelService>
         AddEnemyBuilding(level, EnemyBuildingType.GoblinFence, new Vector2(29, 45), UnitDirection.None, 1);
         AddEnemyBuilding(level, EnemyBuildingType.GoblinFence, new Vector2(34, 45), UnitDirection.None, 1);
         AddEnemyBuilding(level, EnemyBuildingType.GoblinFence, new Vector2(44, 45), UnitDirection.None, 1);
-        AddEnemyBuilding(level, EnemyBuildingType.GoblinBatBase, new Vector2(2, 45), UnitDirection.None, 5, CreateEnemy(EnemyType.GoblinBat, 5, EnemyAiType1.Agressive));
-        AddEnemyBuilding(level, EnemyBuildingType.GoblinBatBase, new Vector2(10, 45), UnitDirection.None, 5, CreateEnemy(EnemyType.GoblinBat, 5, EnemyAiType1.Agressive));
-        AddEnemyBuilding(level, EnemyBuildingType.GoblinBatBase, new Vector2(18, 45), UnitDirection.None, 5, CreateEnemy(EnemyType.GoblinBat, 5, EnemyAiType1.Agressive));
-        AddEnemyBuilding(level, EnemyBuildingType.GoblinBatBase, new Vector2(26, 45), UnitDirection.None, 5, CreateEnemy(EnemyType.GoblinBat, 5, EnemyAiType1.Agressive));
-        AddEnemyBuilding(level, EnemyBuildingType.GoblinBatBase, new Vector2(34, 45), UnitDirection.None, 5, CreateEnemy(EnemyType.GoblinBat, 5, EnemyAiType1.Agressive));
-        AddEnemyBuilding(level, EnemyBuildingType.GoblinBatBase, new Vector2(42, 45), UnitDirection.None, 5, CreateEnemy(EnemyType.GoblinBat, 5, EnemyAiType1.Agressive));
+        AddEnemyBuilding(level, EnemyBuildingType.GoblinBatBase, new Vector2(2, 45), UnitDirection.None, 5, CreateEnemy(EnemyType.GoblinBat, 5, EnemyAiType.Agressive));
+        AddEnemyBuilding(level, EnemyBuildingType.GoblinBatBase, new Vector2(10, 45), UnitDirection.None, 5, CreateEnemy(EnemyType.GoblinBat, 5, EnemyAiType.Agressive));
+        AddEnemyBuilding(level, EnemyBuildingType.GoblinBatBase, new Vector2(18, 45), UnitDirection.None, 5, CreateEnemy(EnemyType.GoblinBat, 5, EnemyAiType.Agressive));
+        AddEnemyBuilding(level, EnemyBuildingType.GoblinBatBase, new Vector2(26, 45), UnitDirection.None, 5, CreateEnemy(EnemyType.GoblinBat, 5, EnemyAiType.Agressive));
+        AddEnemyBuilding(level, EnemyBuildingType.GoblinBatBase, new Vector2(34, 45), UnitDirection.None, 5, CreateEnemy(EnemyType.GoblinBat, 5, EnemyAiType.Agressive));
+        AddEnemyBuilding(level, EnemyBuildingType.GoblinBatBase, new Vector2(42, 45), UnitDirection.None, 5, CreateEnemy(EnemyType.GoblinBat, 5, EnemyAiType.Agressive));
         // Saved only after every building is added. Anything placed after this call is not part of
         // the stored level.
         Save(level);
@@ -87,17 +88,17 @@ public partial class LevelService : Singleton<LevelService>
         // All eleven archers start at the same point (22, 38), one cell above the diamond's
         // centre. The first is a Guard and the other ten are Agressive. Changing the spawn point
         // moves the whole group together.
-        AddEnemy(level, EnemyType.GoblinArcher, new Vector2(22, 38), 5, EnemyAiType1.Guard);
-        AddEnemy(level, EnemyType.GoblinArcher, new Vector2(22, 38), 5, EnemyAiType1.Agressive);
-        AddEnemy(level, EnemyType.GoblinArcher, new Vector2(22, 38), 5, EnemyAiType1.Agressive);
-        AddEnemy(level, EnemyType.GoblinArcher, new Vector2(22, 38), 5, EnemyAiType1.Agressive);
-        AddEnemy(level, EnemyType.GoblinArcher, new Vector2(22, 38), 5, EnemyAiType1.Agressive);
-        AddEnemy(level, EnemyType.GoblinArcher, new Vector2(22, 38), 5, EnemyAiType1.Agressive);
-        AddEnemy(level, EnemyType.GoblinArcher, new Vector2(22, 38), 5, EnemyAiType1.Agressive);
-        AddEnemy(level, EnemyType.GoblinArcher, new Vector2(22, 38), 5, EnemyAiType1.Agressive);
-        AddEnemy(level, EnemyType.GoblinArcher, new Vector2(22, 38), 5, EnemyAiType1.Agressive);
-        AddEnemy(level, EnemyType.GoblinArcher, new Vector2(22, 38), 5, EnemyAiType1.Agressive);
-        AddEnemy(level, EnemyType.GoblinArcher, new Vector2(22, 38), 5, EnemyAiType1.Agressive);
+        AddEnemy(level, EnemyType.GoblinArcher, new Vector2(22, 38), 5, EnemyAiType.Guard);
+        AddEnemy(level, EnemyType.GoblinArcher, new Vector2(22, 38), 5, EnemyAiType.Agressive);
+        AddEnemy(level, EnemyType.GoblinArcher, new Vector2(22, 38), 5, EnemyAiType.Agressive);
+        AddEnemy(level, EnemyType.GoblinArcher, new Vector2(22, 38), 5, EnemyAiType.Agressive);
+        AddEnemy(level, EnemyType.GoblinArcher, new Vector2(22, 38), 5, EnemyAiType.Agressive);
+        AddEnemy(level, EnemyType.GoblinArcher, new Vector2(22, 38), 5, EnemyAiType.Agressive);
+        AddEnemy(level, EnemyType.GoblinArcher, new Vector2(22, 38), 5, EnemyAiType.Agressive);
+        AddEnemy(level, EnemyType.GoblinArcher, new Vector2(22, 38), 5, EnemyAiType.Agressive);
+        AddEnemy(level, EnemyType.GoblinArcher, new Vector2(22, 38), 5, EnemyAiType.Agressive);
+        AddEnemy(level, EnemyType.GoblinArcher, new Vector2(22, 38), 5, EnemyAiType.Agressive);
+        AddEnemy(level, EnemyType.GoblinArcher, new Vector2(22, 38), 5, EnemyAiType.Agressive);
         Save(level);
     }
     private void Level123()
@@ -118,17 +119,17 @@ public partial class LevelService : Singleton<LevelService>
         AddEnemyBuilding(level, EnemyBuildingType.GoblinFireballTower, new Vector2(16, 31), UnitDirection.None, 5);  
         // Eleven bombers are stacked at (22, 38): one Guard followed by ten Agressive, the same
         // split as the archers in Level122.
-        AddEnemy(level, EnemyType.GoblinBomber, new Vector2(22, 38), 5, EnemyAiType1.Guard);
-        AddEnemy(level, EnemyType.GoblinBomber, new Vector2(22, 38), 5, EnemyAiType1.Agressive);
-        AddEnemy(level, EnemyType.GoblinBomber, new Vector2(22, 38), 5, EnemyAiType1.Agressive);
-        AddEnemy(level, EnemyType.GoblinBomber, new Vector2(22, 38), 5, EnemyAiType1.Agressive);
-        AddEnemy(level, EnemyType.GoblinBomber, new Vector2(22, 38), 5, EnemyAiType1.Agressive);
-        AddEnemy(level, EnemyType.GoblinBomber, new Vector2(22, 38), 5, EnemyAiType1.Agressive);
-        AddEnemy(level, EnemyType.GoblinBomber, new Vector2(22, 38), 5, EnemyAiType1.Agressive);
-        AddEnemy(level, EnemyType.GoblinBomber, new Vector2(22, 38), 5, EnemyAiType1.Agressive);
-        AddEnemy(level, EnemyType.GoblinBomber, new Vector2(22, 38), 5, EnemyAiType1.Agressive);
-        AddEnemy(level, EnemyType.GoblinBomber, new Vector2(22, 38), 5, EnemyAiType1.Agressive);
-        AddEnemy(level, EnemyType.GoblinBomber, new Vector2(22, 38), 5, EnemyAiType1.Agressive);
+        AddEnemy(level, EnemyType.GoblinBomber, new Vector2(22, 38), 5, EnemyAiType.Guard);
+        AddEnemy(level, EnemyType.GoblinBomber, new Vector2(22, 38), 5, EnemyAiType.Agressive);
+        AddEnemy(level, EnemyType.GoblinBomber, new Vector2(22, 38), 5, EnemyAiType.Agressive);
+        AddEnemy(level, EnemyType.GoblinBomber, new Vector2(22, 38), 5, EnemyAiType.Agressive);
+        AddEnemy(level, EnemyType.GoblinBomber, new Vector2(22, 38), 5, EnemyAiType.Agressive);
+        AddEnemy(level, EnemyType.GoblinBomber, new Vector2(22, 38), 5, EnemyAiType.Agressive);
+        AddEnemy(level, EnemyType.GoblinBomber, new Vector2(22, 38), 5, EnemyAiType.Agressive);
+        AddEnemy(level, EnemyType.GoblinBomber, new Vector2(22, 38), 5, EnemyAiType.Agressive);
+        AddEnemy(level, EnemyType.GoblinBomber, new Vector2(22, 38), 5, EnemyAiType.Agressive);
+        AddEnemy(level, EnemyType.GoblinBomber, new Vector2(22, 38), 5, EnemyAiType.Agressive);
+        AddEnemy(level, EnemyType.GoblinBomber, new Vector2(22, 38), 5, EnemyAiType.Agressive);
         // Saved last so the stored level includes all eight towers and eleven bombers.
         Save(level);
     }    
