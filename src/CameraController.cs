@@ -2,15 +2,14 @@ using System.Collections;
 using UnityEngine;
 
 /// <summary>
-/// On the main camera: blurs the scene behind open panels, and pauses, resumes and zooms the
-/// battle view.
+/// On the main camera: blurs the scene behind open panels and zooms the battle view; pausing and
+/// resuming wait for the end of the frame, as there is no drawn view to hold.
 /// </summary>
 public class CameraController : MonoBehaviour
 {
     private const float ZoomStep = 0.5f;
 
     public bool isBlurred;
-    public bool isPaused;
     private Camera cam;
 
     void Awake()
@@ -26,13 +25,11 @@ public class CameraController : MonoBehaviour
     public IEnumerator OnPause()
     {
         yield return new WaitForEndOfFrame();
-        isPaused = true;
     }
 
     public IEnumerator OnResume()
     {
         yield return new WaitForEndOfFrame();
-        isPaused = false;
     }
 
     /// <summary>

@@ -1,8 +1,8 @@
 // Stand-in for the Facebook SDK's FB class: a plain sign-in and Graph service with no network. Init
 // makes the SDK's own object in the scene, as the real SDK does, and reads facebook-data.json beside
 // the program (the local profile, friends with scores, app requests). Logging in always signs in
-// that profile with the permissions asked for. Graph calls ("me", "me/friends", "app/scores",
-// "<id>/scores", "me/apprequests", "<id>/picture") and app requests are answered from the file on a
+// that profile with the permissions asked for. Graph GET calls ("me", "me/friends", "app/scores",
+// "me/apprequests", "<id>/picture") and app requests are answered from the file on a
 // later frame; a picture is a blank Texture2D named after the id. No data is written here.
 using System;
 using System.Collections;
@@ -116,8 +116,7 @@ namespace Facebook.Unity
             var id = path[0] == "me" ? me : path[0];
             var person = people.FirstOrDefault(p => (string)p["id"] == id);
             var edge = path.Length > 1 ? path[1] : "";
-            if (method != HttpMethod.GET) result.Error = "Only GET requests are answered.";
-            else if (edge == "picture")
+            if (edge == "picture")
                 result.Texture = new Texture2D(Size(args, "width"), Size(args, "height")) { name = id };
             else if (edge == "" && person != null)
                 result.ResultDictionary = Fields(person, args.TryGetValue("fields", out var f) ? f.Split(',') : new[] { "id", "name" });
@@ -128,8 +127,8 @@ namespace Facebook.Unity
                     ["name"] = p["name"],
                     ["picture"] = new Dictionary<string, object> { ["data"] = new Dictionary<string, object> { ["url"] = p["id"] + "/picture" } },
                 }).ToList();
-            else if (edge == "scores" && (id == "app" || person != null))
-                result.ResultDictionary["data"] = people.Where(p => p.ContainsKey("score") && (id == "app" || p == person))
+            else if (edge == "scores" && id == "app")
+                result.ResultDictionary["data"] = people.Where(p => p.ContainsKey("score"))
                     .OrderByDescending(p => Convert.ToDouble(p["score"]))
                     .Select(p => (object)new Dictionary<string, object> { ["user"] = Fields(p, new[] { "id", "name" }), ["score"] = p["score"] })
                     .ToList();

@@ -1,6 +1,6 @@
 // Stand-in for UnityEngine.Application: the save folder comes from a setting (the
 // PERSISTENT_DATA_PATH environment variable, or the host's choice); Quit asks the host to stop;
-// OpenURL logs the address. There is no network: the reachability answers a local network, and a
+// OpenURL logs the address. There is no network: the reachability answers NotReachable, and a
 // WWW request fails at once unless it reads a file:// path that exists.
 using System;
 using System.IO;
@@ -38,7 +38,7 @@ namespace UnityEngine
 
         public static bool runInBackground { get; set; }
 
-        public static NetworkReachability internetReachability => NetworkReachability.ReachableViaLocalAreaNetwork;
+        public static NetworkReachability internetReachability => NetworkReachability.NotReachable;
 
         public static void OpenURL(string url) => Debug.Log("OpenURL: " + url);
     }

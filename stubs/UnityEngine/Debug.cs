@@ -14,11 +14,7 @@ namespace UnityEngine
         static void Write(string level, object message)
         {
             var line = level + (message?.ToString() ?? "Null");
-            lock (lines)
-            {
-                if (lines.Count > 10000) lines.RemoveRange(0, 5000);
-                lines.Add(line);
-            }
+            lock (lines) lines.Add(line);
             writer?.WriteLine(line);
             writer?.Flush();
         }

@@ -31,7 +31,6 @@ namespace UnityEngine
 
     public struct Touch
     {
-        public int fingerId { get; set; }
         public Vector2 position { get; set; }
         public TouchPhase phase { get; set; }
     }
@@ -44,8 +43,8 @@ namespace UnityEngine
         /// <summary>One frame's input.</summary>
         sealed class Frame
         {
-            public readonly HashSet<KeyCode> down = new HashSet<KeyCode>(), held = new HashSet<KeyCode>(), up = new HashSet<KeyCode>();
-            public bool mouseDown, mouseHeld, mouseUp;
+            public readonly HashSet<KeyCode> held = new HashSet<KeyCode>(), up = new HashSet<KeyCode>();
+            public bool mouseDown, mouseUp;
             public Vector2? pointer;
             public readonly List<Touch> touches = new List<Touch>();
         }
@@ -55,10 +54,8 @@ namespace UnityEngine
         static Vector3 mouse;
 
         public static bool GetKey(KeyCode key) => current.held.Contains(key);
-        public static bool GetKeyDown(KeyCode key) => current.down.Contains(key);
         public static bool GetKeyUp(KeyCode key) => current.up.Contains(key);
 
-        public static bool GetMouseButton(int button) => button == 0 && current.mouseHeld;
         public static bool GetMouseButtonDown(int button) => button == 0 && current.mouseDown;
         public static bool GetMouseButtonUp(int button) => button == 0 && current.mouseUp;
 
@@ -69,11 +66,10 @@ namespace UnityEngine
         public static Touch[] touches => current.touches.ToArray();
 
         // ---- Fed by the host and the tests -------------------------------------------------
-        /// <summary>The key is held in the next free frame (GetKey, GetKeyDown) and released in the one after (GetKeyUp).</summary>
+        /// <summary>The key is held in the next free frame (GetKey) and released in the one after (GetKeyUp).</summary>
         internal static void QueueKey(KeyCode key)
         {
             int start = queue.Count;
-            Slot(start).down.Add(key);
             Slot(start).held.Add(key);
             Slot(start + 1).up.Add(key);
         }
@@ -87,7 +83,7 @@ namespace UnityEngine
         }
 
         /// <summary>
-        /// Down at from (Began), moved in steps over the next frames (Moved, button held), held still at
+        /// Down at from (Began), moved in steps over the next frames (Moved), held still at
         /// to for <paramref name="holdFrames"/> frames (Stationary), then up there (Ended).
         /// </summary>
         internal static void QueueSwipe(Vector2 from, Vector2 to, int holdFrames = 0)
@@ -109,9 +105,8 @@ namespace UnityEngine
         {
             var f = Slot(index);
             f.pointer = point;
-            f.touches.Add(new Touch { fingerId = 0, position = point, phase = phase });
+            f.touches.Add(new Touch { position = point, phase = phase });
             f.mouseDown |= phase == TouchPhase.Began;
-            f.mouseHeld |= phase != TouchPhase.Ended;
             f.mouseUp |= phase == TouchPhase.Ended;
         }
 

@@ -1,6 +1,6 @@
 // Stand-in for Unity's 2D physics: box and circle colliders with offsets, Rigidbody2D velocity moving
 // its object, the trigger and collision enter/stay/exit messages between overlapping colliders each
-// frame (before Update, as Unity's physics step), and the Raycast, Linecast and OverlapCircle queries
+// frame (before Update, as Unity's physics step), and the Raycast, Linecast and OverlapCircleAll queries
 // with layer masks. No forces or collision response: bodies pass through each other. The 3D Raycast
 // finds nothing, as there are no 3D colliders.
 using System;
@@ -139,9 +139,6 @@ namespace UnityEngine
 
         public static RaycastHit2D Linecast(Vector2 start, Vector2 end, int layerMask) =>
             Raycast(start, end - start, (end - start).magnitude, layerMask);
-
-        public static Collider2D OverlapCircle(Vector2 point, float radius, int layerMask = DefaultRaycastLayers) =>
-            OverlapCircleAll(point, radius, layerMask).FirstOrDefault();
 
         public static Collider2D[] OverlapCircleAll(Vector2 point, float radius, int layerMask = DefaultRaycastLayers) =>
             Shapes(layerMask).Where(s => Gap(s, point) <= radius).Select(s => s.collider).ToArray();

@@ -134,7 +134,6 @@ namespace UnityEngine.UI
         [SerializeField] float m_MinValue;
         [SerializeField] float m_MaxValue = 1;
 
-        public float minValue { get => m_MinValue; set => m_MinValue = value; }
         public float maxValue { get => m_MaxValue; set => m_MaxValue = value; }
         public virtual float value { get => m_Value; set => m_Value = System.Math.Clamp(value, m_MinValue, System.Math.Max(m_MinValue, m_MaxValue)); }
     }
