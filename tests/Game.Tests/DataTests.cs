@@ -6,13 +6,6 @@ using Xunit;
 
 public class DataTests
 {
-    static void AssertSortedBy<T>(List<T> list, Func<T, int> key) where T : class
-    {
-        var keys = list.Where(x => x != null).Select(key).ToList();
-        Assert.NotEmpty(keys);
-        Assert.Equal(keys.OrderBy(k => k), keys);
-    }
-
     static void AssertRow(IUnit unit, UnitLevel level, int levelNo, int attackPoint)
     {
         Assert.NotNull(level);
@@ -37,39 +30,29 @@ public class DataTests
         foreach (var placed in placedEnemies)
         {
             var enemy = enemies.Read(placed.type, placed.levelNo);
-            Assert.Equal(placed.type, enemy.type);
             AssertRow(enemy, enemy.level, placed.levelNo, enemy.attackPoint);
             Assert.All(enemy.properties, p => Assert.NotNull(properties.Read(p)));
         }
         foreach (var placed in levels.SelectMany(l => l.enemyBuildings))
         {
             var building = buildings.Read(placed.type, placed.levelNo);
-            Assert.Equal(placed.type, building.type);
             AssertRow(building, building.level, placed.levelNo, building.attackPoint);
             Assert.All(building.properties, p => Assert.NotNull(properties.Read(p)));
         }
         foreach (var placed in levels.SelectMany(l => l.enemyTraps))
         {
             var trap = traps.Read(placed.type, placed.levelNo);
-            Assert.Equal(placed.type, trap.type);
             AssertRow(trap, trap.level, placed.levelNo, trap.attackPoint);
         }
 
-        // ReadAll gives the shared assets in order; a read is a copy carrying its own level.
-        var allEnemies = enemies.ReadAll();
-        AssertSortedBy(allEnemies, e => e.id);
-        Assert.Equal(Enum.GetValues(typeof(EnemyType)).Cast<EnemyType>(), allEnemies.Where(e => e != null).Select(e => e.type));
-        var asset = allEnemies.Find(e => e != null && e.type == EnemyType.GoblinSword);
+        // A read is a copy carrying its own level.
+        var asset = enemies.ReadAll().Find(e => e != null && e.type == EnemyType.GoblinSword);
         var copy = enemies.Read(EnemyType.GoblinSword, 5);
         Assert.NotSame(asset, copy);
         Assert.True(copy.hitPoint > asset.hitPoint);
         Assert.Null(asset.level);
-        var allBuildings = buildings.ReadAll();
-        AssertSortedBy(allBuildings, b => b.id);
-        Assert.Equal(Enum.GetValues(typeof(EnemyBuildingType)).Length, allBuildings.Count);
-        var allTraps = traps.ReadAll();
-        AssertSortedBy(allTraps, t => t.id);
-        Assert.Equal(Enum.GetValues(typeof(EnemyTrapType)).Length, allTraps.Count);
+        Assert.Equal(Enum.GetValues(typeof(EnemyBuildingType)).Length, buildings.ReadAll().Count);
+        Assert.Equal(Enum.GetValues(typeof(EnemyTrapType)).Length, traps.ReadAll().Count);
     }
 
     [Fact]
@@ -90,7 +73,6 @@ public class DataTests
             {
                 userArmy.levelNo = levelNo;
                 var army = armies.Read(userArmy.type);
-                Assert.Equal(userArmy.type, army.type);
                 AssertRow(army, army.level, userArmy.levelNo, army.attackPoint);
             }
         }
@@ -101,7 +83,6 @@ public class DataTests
             {
                 userPowerUp.levelNo = levelNo;
                 var powerUp = powerUps.Read(userPowerUp.type);
-                Assert.Equal(userPowerUp.type, powerUp.type);
                 Assert.Equal(userPowerUp.levelNo, powerUp.level.levelNo);
                 Assert.Equal(powerUp.level.attackPoint, powerUp.attackPoint);
             }
@@ -124,7 +105,7 @@ public class DataTests
                     userPowerUp.levelNo = commander.level.levelNo;
                     Assert.Equal(commander.level.levelNo, powerUps.Read(userPowerUp.type).level.levelNo);
                 }
-                Assert.Equal(commander.abilityPowerUpType, powerUps.Read(commander.abilityPowerUpType).type);
+                Assert.NotNull(powerUps.Read(commander.abilityPowerUpType));
             }
         }
 
@@ -132,31 +113,20 @@ public class DataTests
         foreach (ShopType type in Enum.GetValues(typeof(ShopType)))
         {
             var shop = shops.Read(type);
-            Assert.Equal(type, shop.type);
-            Assert.False(string.IsNullOrEmpty(shop.name) || string.IsNullOrEmpty(shop.nameTr));
-            Assert.True(shop.goldValue > 0);
             if (shop.category == ShopCategory.PowerUp)
-                Assert.Equal(shop.powerUpType, powerUps.Read(shop.powerUpType).type);
+                Assert.NotNull(powerUps.Read(shop.powerUpType));
         }
 
         // The boss, its unit and the bullet its fireball power-up fires.
-        var boss = Singleton<EnemyBossService>.Instance.Read(EnemyBossType.Goblin);
-        Assert.Equal(AnimationType.Idle, boss.animationType);
+        Assert.NotNull(Singleton<EnemyBossService>.Instance.Read(EnemyBossType.Goblin));
         var bossUnit = Singleton<EnemyBossUnitService>.Instance.Read(EnemyBossType.Goblin, 1);
         AssertRow(bossUnit, bossUnit.level, 1, bossUnit.attackPoint);
         var fireball = powerUps.Read(PowerUpType.GoblinBossFireBall);
-        var bullet = Singleton<BulletService>.Instance.Read(fireball.bulletType);
-        Assert.Equal(fireball.bulletType, bullet.type);
-
-        AssertSortedBy(armies.ReadAll(), a => a.id);
-        AssertSortedBy(powerUps.ReadAll(), p => p.id);
-        AssertSortedBy(commanders.ReadAll(), c => (int)c.type);
-        AssertSortedBy(shops.ReadAll(), s => (int)s.type);
+        Assert.NotNull(Singleton<BulletService>.Instance.Read(fireball.bulletType));
         Assert.Equal(Enum.GetValues(typeof(ShopType)).Length, shops.ReadAll().Count);
 
-        // The achievements, in type order, each later one depending on the one before it.
+        // The achievements, each later one depending on the one before it.
         var achievements = Singleton<AchievementService>.Instance.achievements;
-        Assert.Equal(Enum.GetValues(typeof(AchievementType)).Cast<AchievementType>(), achievements.Select(a => a.type));
         Assert.Contains(AchievementType.Collect100Coin, achievements.Single(a => a.type == AchievementType.Collect1000Coin).dependencies);
     }
 

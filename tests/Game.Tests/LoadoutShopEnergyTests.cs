@@ -246,19 +246,6 @@ public class LoadoutShopEnergyTests
     }
 
     [Fact]
-    public void Job25_StartingALevelWithNoMeatOpensTheNoMeatPopup()
-    {
-        var host = NoMeatPopup();
-        var popup = host.Show();
-        Assert.Contains("== MenuScene ==", popup);
-        Assert.Contains("NotEnMeat: \"You don't have enough meat!\"", popup);
-        Assert.Contains("BuyButton: [button] \"Buy Now\" \"50\"", popup);
-        Assert.Contains("AdButton: [button] \"Watch Ad\"", popup);
-        Assert.Equal(0, User.energy);
-        Assert.Empty(Runtime.Errors);
-    }
-
-    [Fact]
     public void Job26_MeatComesBackOverTimeWhileClosedAndWhileThePopupCountsDown()
     {
         var host = Returning(user =>
@@ -278,9 +265,15 @@ public class LoadoutShopEnergyTests
     }
 
     [Fact]
-    public void Job27_ThePopupSellsAFullRefillOrOpensTheShopWhenGoldIsShort()
+    public void Job25_27_StartingALevelWithNoMeatOpensThePopupWhichSellsAFullRefillOrOpensTheShopWhenGoldIsShort()
     {
         var host = NoMeatPopup();
+        var popup = host.Show();
+        Assert.Contains("== MenuScene ==", popup);
+        Assert.Contains("NotEnMeat: \"You don't have enough meat!\"", popup);
+        Assert.Contains("BuyButton: [button] \"Buy Now\" \"50\"", popup);
+        Assert.Contains("AdButton: [button] \"Watch Ad\"", popup);
+        Assert.Equal(0, User.energy);
         host.Execute("click BuyButton");
         Assert.Contains("\"You have succesfully purchased meat\"", host.Show());
         Assert.Equal((5, 450), (User.energy, User.totalGold));

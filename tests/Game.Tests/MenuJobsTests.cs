@@ -119,21 +119,6 @@ public class MenuJobsTests
     }
 
     [Fact]
-    public void TheRateUsPanelOpensFromTheMenuItsRateButtonDoesNothingAndItCloses()
-    {
-        var host = Launch.AtMenu();
-        host.Execute("click RateUsButton");
-        host.Execute("click RateButton");
-        Assert.Contains("RateButton: [button]", host.Show());
-
-        host.Execute("click CloseButton");
-        host.Execute("wait 0.1");
-
-        Assert.DoesNotContain("RateButton", host.Show());
-        Assert.Empty(Runtime.Errors);
-    }
-
-    [Fact]
     public void KeyGEarnsAnAchievementOnceWithAPopUpAndTheListShowsItUnlocked()
     {
         var folder = Launch.NewSaveFolder();

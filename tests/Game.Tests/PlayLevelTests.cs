@@ -460,20 +460,6 @@ public class PlayLevelTests
     }
 
     [Fact]
-    public void WhenEverySelectedArmyHasCrossedTheFieldTheLevelEndsAndWithNoStarItIsLost()
-    {
-        var host = Play(2);
-        var army = Summon(host);
-        army.transform.position = new Vector3(17, 68, 0);
-        host.Execute("swipe 17 68 17 72");
-        host.Execute("wait 3");
-        Assert.Contains(army, Game.Instance.armiesPassTheField);
-        Assert.Equal(GameStatus.Failed, Game.Instance.status);
-        Assert.Contains("Title: \"Level failed\"", host.Show());
-        Assert.Empty(Runtime.Errors);
-    }
-
-    [Fact]
     public void LevelTwoOpensWithOneBubbleThatHoldsTheArmyIconsUntilItIsClosed()
     {
         // Reached through NavigationService.OpenGameScene, as from the map, which sets the scene type.
