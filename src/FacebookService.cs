@@ -101,6 +101,7 @@ public class FacebookService : Singleton<FacebookService>
         user.userFriends = new List<object>();
         user.scoresDataEntry = new List<object>();
         user.requestLists = new List<Dictionary<string, object>>();
+        UpdateGreeting();
     }
 
     private void OnLoginComplete(ILoginResult result)
@@ -150,6 +151,7 @@ public class FacebookService : Singleton<FacebookService>
             user.userName = GraphUtil.GetDataFromEntry(answer.ResultDictionary, "first_name");
             user.userLastName = GraphUtil.GetDataFromEntry(answer.ResultDictionary, "last_name");
         }
+        UpdateGreeting();
     }
 
     private IEnumerator WaitPic()
@@ -167,6 +169,27 @@ public class FacebookService : Singleton<FacebookService>
         if (Answered(answer, "Profile picture"))
         {
             user.userPic = answer.Texture;
+        }
+        UpdateGreeting();
+    }
+
+    /// <summary>
+    /// The menu's FacebookPanel greets the player with the name and picture once both are read,
+    /// and is hidden while signed out.
+    /// </summary>
+    public void UpdateGreeting()
+    {
+        GameObject canvas = GameObject.FindWithTag("PANELCANVAS");
+        FacebookPanel greeting = canvas != null ? canvas.GetComponentInChildren<FacebookPanel>(true) : null;
+        if (greeting == null)
+        {
+            return;
+        }
+        bool read = IsLoggedIn() && user.userName != null && user.userPic != null;
+        greeting.gameObject.SetActive(read);
+        if (read)
+        {
+            greeting.UpdatePanel(user.userName, user.userPic);
         }
     }
 

@@ -45,6 +45,7 @@ public class MenuPanel : GenericPanel
         // while logged out it is polled until login succeeds.
         if (facebookService.IsLoggedIn())
         {
+            facebookService.UpdateGreeting();
             if (loginButton)
             {
                 loginButton.gameObject.SetActive(false);

@@ -77,20 +77,22 @@ namespace UnityEngine
 
         public T GetComponent<T>() => (T)(object)Components(typeof(T)).FirstOrDefault();
 
-        public T GetComponentInChildren<T>() => GetComponentsInChildren<T>().FirstOrDefault();
+        public T GetComponentInChildren<T>(bool includeInactive = false) => InChildren<T>(includeInactive).FirstOrDefault();
 
-        public T[] GetComponentsInChildren<T>()
+        public T[] GetComponentsInChildren<T>() => InChildren<T>(false);
+
+        T[] InChildren<T>(bool includeInactive)
         {
             var found = new List<T>();
-            if (activeInHierarchy) Collect(this, found);
+            if (includeInactive || activeInHierarchy) Collect(this, found, includeInactive);
             return found.ToArray();
         }
 
-        static void Collect<T>(GameObject go, List<T> found)
+        static void Collect<T>(GameObject go, List<T> found, bool includeInactive)
         {
             found.AddRange(go.Components(typeof(T)).Cast<T>());
             foreach (var child in go.transform.children)
-                if (child.gameObject.activeSelf) Collect(child.gameObject, found);
+                if (includeInactive || child.gameObject.activeSelf) Collect(child.gameObject, found, includeInactive);
         }
 
         public T GetComponentInParent<T>()

@@ -40,17 +40,22 @@ public class MenuJobsTests
     }
 
     [Fact]
-    public void TheMenusLoginButtonSignsInAndHidesItselfAndTheOptionsFacebookToggleSignsOut()
+    public void TheMenusLoginButtonSignsInHidesItselfAndGreetsAndTheOptionsFacebookToggleSignsOut()
     {
         var host = Launch.AtMenu();
-        Assert.Contains("LoginButton: [button]", host.Show());
+        var menu = host.Show();
+        Assert.Contains("LoginButton: [button]", menu);
+        Assert.DoesNotContain("Greetings", menu);
 
         host.Execute("click LoginButton");
         host.Execute("wait 1.5");
 
         Assert.True(FacebookService.Instance.IsLoggedIn());
         Assert.Equal("Deniz", Singleton<User>.Instance.userName);
-        Assert.DoesNotContain("LoginButton", host.Show());
+        menu = host.Show();
+        Assert.DoesNotContain("LoginButton", menu);
+        Assert.Contains("GreetingsText: \"Greetings Deniz!\"", menu);
+        Assert.NotNull(Object.FindObjectOfType<FacebookPanel>().GetComponentInChildren<Image>().sprite);
 
         host.Execute("click OptionsButton");
         host.Execute("click FacebookToggle");
@@ -58,6 +63,7 @@ public class MenuJobsTests
 
         Assert.False(FacebookService.Instance.IsLoggedIn());
         Assert.Null(Singleton<User>.Instance.userName);
+        Assert.DoesNotContain("Greetings", host.Show());
 
         host.Execute("click FacebookToggle");
         host.Execute("wait 0.2");
