@@ -108,7 +108,7 @@ public sealed class Host
         if (slider != null) parts.Add("slider " + slider.value.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
         var input = go.GetComponent<InputField>();
         if (input != null) parts.Add("input \"" + input.text + "\"");
-        if (go.GetComponent<Collider2D>() != null || go.GetComponent<IUnitController>() != null)
+        if (go.GetComponent<Collider2D>() != null || go.GetComponent<Collider>() != null || go.GetComponent<IUnitController>() != null)
         {
             var p = go.transform.position;
             parts.Add(string.Format(System.Globalization.CultureInfo.InvariantCulture, "at ({0:0.#}, {1:0.#})", p.x, p.y));

@@ -2,9 +2,11 @@
 // host (stubs/Player) or a test as keys, taps and swipes queued frame by frame. Each frame takes the
 // next queued input before Update (Runtime.BeforeUpdate) and drops it after the frame (AfterFrame);
 // a tap or swipe drives the mouse (button 0) and a single touch together, as on a phone. A mouse
-// press over a collider sends it OnMouseDown, as Unity does.
+// press over a collider sends it OnMouseDown, as Unity does, and a drag handler (IDragHandler) on it
+// or above it gets OnDrag with the pointer's move in pixels on each frame the pointer moves until it is up.
 using System.Collections.Generic;
 using System.Linq;
+using UnityEngine.EventSystems;
 
 namespace UnityEngine
 {
@@ -53,6 +55,7 @@ namespace UnityEngine
         static readonly List<Frame> queue = new List<Frame>();
         static Frame current = new Frame();
         static Vector3 mouse;
+        static IDragHandler dragged;
 
         public static bool GetKey(KeyCode key) => current.held.Contains(key);
         public static bool GetKeyDown(KeyCode key) => current.down.Contains(key);
@@ -116,18 +119,26 @@ namespace UnityEngine
         }
 
         // ---- The frame's input (Runtime hooks) ---------------------------------------------
-        /// <summary>Makes the next queued frame current; a press over a collider sends it OnMouseDown.</summary>
+        /// <summary>
+        /// Makes the next queued frame current; a press over a collider sends it OnMouseDown and makes
+        /// its drag handler the one dragged, which gets OnDrag as the pointer moves.
+        /// </summary>
         internal static void NextFrame()
         {
             current = queue.Count > 0 ? queue[0] : new Frame();
             if (queue.Count > 0) queue.RemoveAt(0);
+            var from = mouse;
             if (current.pointer.HasValue) mouse = current.pointer.Value;
+            if (dragged is Component c && c.IsAlive && !current.mouseDown && mouse != from)
+                dragged.OnDrag(new PointerEventData { delta = mouse - from });
+            if (!current.mouseHeld) dragged = null;
             var cam = Camera.main;
             if (!current.mouseDown || !cam) return;
             var hit = Physics2D.Raycast(cam.ScreenToWorldPoint(mouse), Vector2.zero);
-            if (hit)
-                foreach (var script in hit.collider.gameObject.components.OfType<MonoBehaviour>().ToList())
-                    if (script.IsAlive) Runtime.Send(script, "OnMouseDown");
+            if (!hit) return;
+            foreach (var script in hit.collider.gameObject.components.OfType<MonoBehaviour>().ToList())
+                if (script.IsAlive) Runtime.Send(script, "OnMouseDown");
+            dragged = hit.collider.GetComponentInParent<IDragHandler>();
         }
 
         internal static void EndFrame() => current = new Frame();

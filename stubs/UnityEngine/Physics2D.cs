@@ -2,7 +2,7 @@
 // its object, the trigger and collision enter/stay/exit messages between overlapping colliders each
 // frame (before Update, as Unity's physics step), and the Raycast, Linecast and OverlapCircle queries
 // with layer masks. No forces or collision response: bodies pass through each other. The 3D Raycast
-// finds nothing, as there are no 3D colliders.
+// finds box colliders (BoxCollider), the only 3D shape.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -291,12 +291,64 @@ namespace UnityEngine
         public Vector3 normal { get; set; }
     }
 
+    public class Collider : Component
+    {
+    }
+
+    /// <summary>A 3D box around its object's position, its size scaled by the object's, not turned.</summary>
+    public sealed class BoxCollider : Collider
+    {
+        [SerializeField] Vector3 m_Size = Vector3.one;
+
+        internal float[] Half()
+        {
+            var s = transform.lossyScale;
+            return new[] { Math.Abs(m_Size.x * s.x) / 2, Math.Abs(m_Size.y * s.y) / 2, Math.Abs(m_Size.z * s.z) / 2 };
+        }
+    }
+
     public static class Physics
     {
+        /// <summary>
+        /// The nearest box the ray enters, on the layers a default raycast sees (not Ignore Raycast): the
+        /// hit is where it enters, with the normal of that face. A box the ray starts inside is not hit.
+        /// </summary>
         public static bool Raycast(Ray ray, out RaycastHit hitInfo)
         {
             hitInfo = default;
-            return false;
+            float best = float.PositiveInfinity;
+            float[] o = { ray.origin.x, ray.origin.y, ray.origin.z }, d = { ray.direction.x, ray.direction.y, ray.direction.z };
+            var boxes = Runtime.LiveObjects().Where(go => go.activeInHierarchy && (Physics2D.DefaultRaycastLayers & (1 << go.layer)) != 0)
+                .SelectMany(go => go.components.OfType<BoxCollider>().Where(c => c.IsAlive).ToList());
+            foreach (var box in boxes)
+            {
+                var p = box.transform.position;
+                float[] center = { p.x, p.y, p.z }, half = box.Half();
+                float near = 0, far = float.PositiveInfinity;
+                int face = -1;
+                for (int axis = 0; axis < 3; axis++)
+                {
+                    float lo = center[axis] - half[axis], hi = center[axis] + half[axis];
+                    if (Math.Abs(d[axis]) < 1e-9f)
+                    {
+                        if (o[axis] < lo || o[axis] > hi) far = -1;
+                        continue;
+                    }
+                    float t1 = (lo - o[axis]) / d[axis], t2 = (hi - o[axis]) / d[axis];
+                    if (Math.Min(t1, t2) > near)
+                    {
+                        near = Math.Min(t1, t2);
+                        face = axis;
+                    }
+                    far = Math.Min(far, Math.Max(t1, t2));
+                }
+                if (face < 0 || near > far || near >= best) continue;
+                best = near;
+                var normal = new float[3];
+                normal[face] = -Math.Sign(d[face]);
+                hitInfo = new RaycastHit { point = ray.origin + ray.direction * near, normal = new Vector3(normal[0], normal[1], normal[2]) };
+            }
+            return best < float.PositiveInfinity;
         }
     }
 }
