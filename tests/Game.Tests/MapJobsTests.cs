@@ -79,6 +79,32 @@ public class MapJobsTests
     }
 
     [Fact]
+    public void TheMapsTestButtonOpensTheSampleSceneWhoseCameraSwitchTargetDraggableAndMenuWork()
+    {
+        var host = AtMap(PastTheTutorial);
+
+        host.Execute("click TestButton");
+        host.Execute("wait 1");
+        Assert.Contains("CameraLabel: \"Camera1\"", host.Show());
+
+        host.Execute("click NextCameraButton");
+        host.Execute("tap 1 3");
+        host.Execute("swipe 0 -2 1 -1");
+
+        var scene = host.Show();
+        Assert.Contains("== AnimationTestScene ==", scene);
+        Assert.Contains("CameraLabel: \"Camera2\"", scene);
+        Assert.Equal("Camera2", Camera.main.name);
+        Assert.Contains("Target: at (1, 3)", scene);
+        Assert.Contains("Draggable: at (1, -1)", scene);
+
+        host.Execute("click MapSceneButton");
+        host.Execute("wait 1");
+        Assert.Contains("TestButton: [button]", host.Show());
+        Assert.Empty(Runtime.Errors);
+    }
+
+    [Fact]
     public void TheMapLocksLevelsAfterTheLastUnlockedOneMarksItAsNextShowsTheStarsOfPlayedOnesAndOpensOnTheLastPlayedPage()
     {
         var host = AtMap(user =>
