@@ -66,6 +66,8 @@ public class PlayLevelTests
         Assert.DoesNotContain("BridgeButton2", placed);
         Assert.Equal(CountdownStatus.Running, CountdownService.Instance.status);
         Assert.Equal(ArmyType.Barbarian, Game.Instance.armies.Single().GetComponent<ArmyController>().army.type);
+        var building = Object.FindObjectOfType<EnemyBuildingController>().GetComponentInChildren<SpriteRenderer>();
+        Assert.True(Game.Instance.armies.Single().GetComponentInChildren<SpriteRenderer>().sortingOrder > building.sortingOrder);
         Assert.Empty(Runtime.Errors);
     }
 
