@@ -46,7 +46,7 @@ namespace UnityEngine
         sealed class Frame
         {
             public readonly HashSet<KeyCode> held = new HashSet<KeyCode>(), up = new HashSet<KeyCode>();
-            public bool mouseDown, mouseUp;
+            public bool mouseDown, mouseHeld, mouseUp;
             public Vector2? pointer;
             public readonly List<Touch> touches = new List<Touch>();
         }
@@ -110,6 +110,7 @@ namespace UnityEngine
             f.pointer = point;
             f.touches.Add(new Touch { position = point, phase = phase });
             f.mouseDown |= phase == TouchPhase.Began;
+            f.mouseHeld |= phase != TouchPhase.Ended;
             f.mouseUp |= phase == TouchPhase.Ended;
         }
 
