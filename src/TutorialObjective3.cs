@@ -266,6 +266,13 @@ public class TutorialObjective3 : TutorialItem
                 yield return new WaitForSecondsRealtime(0.1f);
                 StartCoroutine(Hide());
                 ChangeIndicatorPosition(index);
+                // The last bubble ("Good shot!") is closed: the army icons and the pause button
+                // work again, so the level can be played to its end.
+                foreach (var army in FindObjectsOfType<ArmySummonItem>())
+                {
+                    ActivateTargetButton(army.gameObject);
+                }
+                ActivateTargetButton(GameObject.Find("PauseButton"));
                 break;
 
             default:

@@ -561,7 +561,7 @@ public class PlayLevelTests
     }
 
     [Fact]
-    public void LevelFivesTutorialLeadsFromThePowerUpButtonThroughTheListToAFireballOnTheTrench()
+    public void LevelFivesTutorialLeadsFromThePowerUpButtonThroughTheListToAFireballOnTheTrenchThenGivesTheLevelBack()
     {
         // Reached from the map after level 4, with one fireball from an earlier chest.
         var host = Play(5, user =>
@@ -609,6 +609,14 @@ public class PlayLevelTests
         Assert.True(trench.enemyBuilding.hitPoint < hitPoints);
         Assert.Equal(0, UserService.Instance.user.powerUps.Find(p => p.type == PowerUpType.Fireball).count);
         Assert.Contains("BubbleText: \"Good shot! The fireball burns every building and goblin in its circle\"", host.Show());
+
+        // Its OK gives the level back: the Barbarian is placed, the clock runs and the game pauses.
+        host.Execute("click CloseButtonBubble");
+        Summon(host);
+        Assert.Contains("Barbarian(Clone): at (17, -6.5)", host.Show());
+        Assert.Equal(CountdownStatus.Running, CountdownService.Instance.status);
+        host.Execute("click PauseButton");
+        Assert.Contains("Title: \"Paused\"", host.Show());
         Assert.Empty(Runtime.Errors);
     }
 
