@@ -106,6 +106,8 @@ public sealed class Host
         if (toggle != null && toggle.enabled) parts.Add(toggle.isOn ? "[x] toggle" : "[ ] toggle");
         var slider = go.GetComponent<Slider>();
         if (slider != null) parts.Add("slider " + slider.value.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
+        var image = go.GetComponent<Image>();
+        if (image != null && image.enabled && image.fillAmount < 1) parts.Add("fill " + image.fillAmount.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
         var input = go.GetComponent<InputField>();
         if (input != null) parts.Add("input \"" + input.text + "\"");
         if (go.GetComponent<Collider2D>() != null || go.GetComponent<IUnitController>() != null)
