@@ -5,7 +5,8 @@ using UnityEngine;
 /// <summary>
 /// A player's unit. A swipe makes it run in that way, speeding up while the finger is down and
 /// slowing back to its walk when it is lifted; then it looks for something to attack (a healer
-/// looks for friends to heal). When it dies, its summon icon can be used again.
+/// looks for friends to heal). Running fast spends its stamina, shown in its blue bar, which comes
+/// back while it walks. When it dies, its summon icon can be used again.
 /// </summary>
 public class ArmyController : GenericUnitController<Army>
 {
@@ -13,6 +14,10 @@ public class ArmyController : GenericUnitController<Army>
     private const float SpeedChangeTime = 0.3f;
     private const float InputDelay = 0.2f;
     private const float SlideSpeedFactor = 3f;
+    /// <summary>Full stamina: the seconds of running fast it lasts.</summary>
+    private const float MaxStamina = 3f;
+    /// <summary>The seconds of walking that bring empty stamina back to full.</summary>
+    private const float StaminaRefillTime = 4f;
 
     public Army army;
     public GenericSummonItem armySummonItem;
@@ -25,23 +30,34 @@ public class ArmyController : GenericUnitController<Army>
     public bool isReadyForTarget = true;
     public IEnumerator IEFastenMoveSpeed;
     public IEnumerator IESlowMoveSpeed;
+    private float stamina = MaxStamina;
+    private bool isExhausted;
     private IEnumerator IEHeal;
     private GridManager grid;
+    private InputManager inputManager;
 
     public override void Start()
     {
         unit = army;
         AssignEnumarators();
+        inputManager = FindObjectOfType<InputManager>();
         base.Start();
         if (unit != null)
         {
             unit.direction = UnitDirection.Up;
             Idle();
         }
+        if (canvasController != null)
+        {
+            canvasController.CreateStaminaBar(MaxStamina);
+            canvasController.UpdateStaminaBar(stamina);
+            canvasController.HideStaminaBar();
+        }
     }
 
     public override void Update()
     {
+        UpdateStamina();
         // A unit left to itself (not steered, sliding or waiting after a swipe) keeps looking for
         // something in reach, so one walked up to a building or an enemy strikes it.
         if (unit != null && unit.state != UnitState.Death && isReadyForTarget && attackTarget == null
@@ -64,6 +80,61 @@ public class ArmyController : GenericUnitController<Army>
             StartCoroutine(IEAttack);
         }
         base.Update();
+    }
+
+    /// <summary>
+    /// Running fast (a held swipe) spends a unit of stamina a second and shows the bar; anything
+    /// else brings it back, and the bar hides once it is full. With none left the unit slows to its
+    /// walk; on the stamina level the tutorial's demo then plays over it until it is full again.
+    /// </summary>
+    private void UpdateStamina()
+    {
+        if (unit == null || unit.state == UnitState.Death || game.status != GameStatus.Running)
+        {
+            return;
+        }
+        if (isFastened && unit.state == UnitState.Running)
+        {
+            stamina = System.Math.Max(stamina - Time.deltaTime, 0f);
+            canvasController.ShowStaminaBar();
+            if (stamina <= 0f)
+            {
+                Exhaust();
+            }
+        }
+        else if (stamina < MaxStamina)
+        {
+            stamina = System.Math.Min(stamina + Time.deltaTime * MaxStamina / StaminaRefillTime, MaxStamina);
+            if (stamina >= MaxStamina)
+            {
+                canvasController.HideStaminaBar();
+                if (isExhausted && tutorialObjective != null && tutorialObjective.tutorialIndex == 0)
+                {
+                    tutorialObjective.IndexIterator();
+                }
+                isExhausted = false;
+            }
+        }
+        canvasController.UpdateStaminaBar(stamina);
+    }
+
+    /// <summary>
+    /// Out of stamina: slows back to the walk as a lifted finger does (InputManager.Slow), on the
+    /// InputManager that runs the speed changes.
+    /// </summary>
+    private void Exhaust()
+    {
+        isFastened = false;
+        isFastenedNeu = false;
+        isFirst = true;
+        inputManager.StopCoroutine(IEFastenMoveSpeed);
+        AssignEnumarators();
+        inputManager.StartCoroutine(IESlowMoveSpeed);
+        if (!isExhausted && tutorialObjective != null && tutorialObjective.tutorialIndex == 0)
+        {
+            StartCoroutine(tutorialObjective.PlayAgain());
+        }
+        isExhausted = true;
     }
 
     /// <summary>

@@ -361,7 +361,7 @@ public class TutorialObjective4 : TutorialItem
 
     public void StopAnimationForDummies()
     {
-        if (animationGMO) { 
+        if (animationGMO && animationGMO.activeSelf) {
         Animator ani = animationGMO.GetComponentInChildren<Animator>();
             // Only the Animator's object is disabled, so a later play finds the instance but its
             // animation stays hidden.

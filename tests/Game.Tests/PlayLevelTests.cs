@@ -561,6 +561,37 @@ public class PlayLevelTests
     }
 
     [Fact]
+    public void LevelFoursStaminaBarRunsDownInAHeldSwipeTheEmptyUnitSlowsUnderTheDemoAndRefillsWhileItWalks()
+    {
+        var host = Play(4, user => NavigationService.Instance.sceneType = SceneType.GameScene);
+        host.Execute("wait 1.5");
+        Assert.Contains("BubbleText: \"Keep your eyes on the blue stamina bar: swipe and hold to run faster as long as it lasts\"", host.Show());
+        host.Execute("click CloseButtonBubble");
+        var army = Summon(host);
+        var bar = army.transform.Find("ArmyCanvas(Clone)/StaminaBar/Fill").GetComponent<Image>();
+        Assert.False(bar.gameObject.activeInHierarchy);
+
+        // Three seconds of running fast empty the bar, and the rest of the hold is walked: running
+        // fast all the hold would carry the unit past y 9.
+        host.Execute("swipe 17 -6.5 17 -3 5");
+        Assert.True(army.transform.position.y < 7.5f);
+        Assert.True(bar.gameObject.activeInHierarchy && bar.fillAmount < 0.7f);
+        var finger = GameObject.Find("FingerDemo(Clone)/Finger");
+        Assert.Equal("ArmyCanvas(Clone)", finger.transform.parent.parent.name);
+        Assert.Contains("FingerText: \"☝\"", host.Show());
+
+        host.Execute("wait 3");
+        Assert.False(bar.gameObject.activeInHierarchy);
+        Assert.False(finger.activeInHierarchy);
+        Assert.Equal(1, Object.FindObjectOfType<TutorialObjective4>().tutorialIndex);
+
+        // Its end, here with no star, puts the level's result up.
+        CrossTheField(host);
+        Assert.Contains("Title: \"Level failed\"", host.Show());
+        Assert.Empty(Runtime.Errors);
+    }
+
+    [Fact]
     public void LevelFivesTutorialLeadsFromThePowerUpButtonThroughTheListToAFireballOnTheTrenchThenGivesTheLevelBack()
     {
         // Reached from the map after level 4, with one fireball from an earlier chest.
