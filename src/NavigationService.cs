@@ -148,8 +148,8 @@ public class NavigationService : Singleton<NavigationService>
         panel.SetActive(true);
     }
     /// <summary>
-    /// Returns the existing panel instead of creating a second one when a child with the panel's
-    /// title is already under the canvas.
+    /// Returns the existing panel, shown again if it was hidden, instead of creating a second one
+    /// when a child with the panel's title is already under the canvas.
     /// </summary>
     public GameObject InstantiatePanel(PanelType panelType,bool makeBlur=true)
     {
@@ -169,7 +169,10 @@ public class NavigationService : Singleton<NavigationService>
         // each make their own copy.
         Transform finded = findedCanvas.transform.Find(panelService.Read(panelType).title);
         if (finded != null)
+        {
+            finded.gameObject.SetActive(true);
             return finded.gameObject;
+        }
      
          Panel panel = panelService.Read(panelType);
          Debug.LogWarning( panelService.Read(panelType));

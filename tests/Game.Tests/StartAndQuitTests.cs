@@ -37,7 +37,7 @@ public class StartAndQuitTests
     }
 
     [Fact]
-    public void TheExitPanelOpensFromTheButtonOrEscapeNoHidesItAndYesEndsTheProgram()
+    public void TheExitPanelOpensFromTheButtonOrEscapeNoHidesItUntilAskedAgainAndYesEndsTheProgram()
     {
         var host = Launch.AtMenu();
 
@@ -46,7 +46,6 @@ public class StartAndQuitTests
         Assert.True(host.Execute("click NoButton"));
         Assert.DoesNotContain("YesButton", host.Show());
 
-        host = Launch.AtMenu();
         host.Execute("key Escape");
         Assert.Contains("YesButton: [button]", host.Show());
         Assert.False(host.Execute("click YesButton"));
