@@ -16,6 +16,9 @@ namespace UnityEngine
 
         internal static string Root => Path.Combine(AppContext.BaseDirectory, "Resources");
 
+        /// <summary>Forgets the loaded assets, so a fresh engine reads them again as a new run does.</summary>
+        internal static void Unload() => loaded.Clear();
+
         public static Object Load(string path) => Load(path, typeof(Object));
 
         public static T Load<T>(string path) where T : Object => Load(path, typeof(T)) as T;

@@ -29,7 +29,7 @@ namespace UnityEngine
 
         public static bool InFrame { get; private set; }
 
-        /// <summary>Drops every object and resets time: a fresh engine for a new run or test.</summary>
+        /// <summary>Drops every object and loaded asset and resets time: a fresh engine for a new run or test.</summary>
         public static void Reset()
         {
             foreach (var go in objects)
@@ -41,6 +41,7 @@ namespace UnityEngine
             Time.Reset();
             Random.source = new System.Random(12345);
             PlayerPrefs.Reload();
+            Resources.Unload();
         }
 
         public static void Register(GameObject go)
