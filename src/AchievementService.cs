@@ -21,6 +21,7 @@ public class AchievementService : Singleton<AchievementService> {
     void Awake()
     {
         achievements = ReadAll();
+        achievements.ForEach(a => a.isUnlocked = Singleton<UserService>.Instance.user.achievements.Find(f => f.type == a.type).isUnlocked);
         navigationService = Singleton<NavigationService>.Instance;
     }
 

@@ -134,7 +134,7 @@ public class MenuJobsTests
     }
 
     [Fact]
-    public void KeyGEarnsAnAchievementOnceWithAPopUpAndTheListShowsItUnlocked()
+    public void KeyGEarnsAnAchievementOnceWithAPopUpAndTheListShowsItUnlockedAlsoAfterARestart()
     {
         var folder = Launch.NewSaveFolder();
         var host = Launch.AtMenu(folder);
@@ -146,20 +146,27 @@ public class MenuJobsTests
         host.Execute("key G");
         Assert.DoesNotContain("Coin Collector", host.Show());
 
-        host.Execute("click AchievementsButton");
-        var list = host.Show();
-        Assert.Contains("NameText[0]: \"Coin Collector\"", list);
-        Assert.Contains("PointText[1]: \"50\"", list);
-        var rows = Object.FindObjectsOfType<AchievementItem>();
-        Assert.Equal(2, rows.Length);
-        foreach (var row in rows)
+        void ListShowsCoinCollectorEarned()
         {
-            float alpha = row.transform.Find("Background").GetComponent<Image>().color.a;
-            Assert.Equal(row.achievement.type == AchievementType.Collect100Coin ? 0.5f : 1f, alpha);
+            host.Execute("click AchievementsButton");
+            var list = host.Show();
+            Assert.Contains("NameText[0]: \"Coin Collector\"", list);
+            Assert.Contains("PointText[1]: \"50\"", list);
+            var rows = Object.FindObjectsOfType<AchievementItem>();
+            Assert.Equal(2, rows.Length);
+            foreach (var row in rows)
+            {
+                float alpha = row.transform.Find("Background").GetComponent<Image>().color.a;
+                Assert.Equal(row.achievement.type == AchievementType.Collect100Coin ? 0.5f : 1f, alpha);
+            }
+            host.Execute("wait 0.1");
         }
-        host.Execute("wait 0.1");
+        ListShowsCoinCollectorEarned();
 
-        Launch.Play(folder);
+        host = Launch.AtMenu(folder);
+        host.Execute("key G");
+        Assert.DoesNotContain("Coin Collector", host.Show());
+        ListShowsCoinCollectorEarned();
         Assert.True(UserService.Instance.user.achievements.Single(a => a.type == AchievementType.Collect100Coin).isUnlocked);
         Assert.Empty(Runtime.Errors);
     }
