@@ -16,7 +16,7 @@ public class AdService : Singleton<AdService>
 
     private NavigationService navigationService;
     private UserService userService;
-    private UserData user;
+    private UserData user => userService.user;
 
     public EnergyPanel ePanel;
 
@@ -26,7 +26,6 @@ public class AdService : Singleton<AdService>
     {
         navigationService = Singleton<NavigationService>.Instance;
         userService = Singleton<UserService>.Instance;
-        user = userService.user;
         gameId = "YOUR_UNITY_ADS_GAME_ID";
         Advertisement.Initialize(gameId,false);
         CheckAdAviability();

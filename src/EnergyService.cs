@@ -11,7 +11,7 @@ public class EnergyService : Singleton<EnergyService>
     private ShopService shopService;
 
     private CountdownService countdownService;
-    private UserData user;
+    private UserData user => userService.user;
     public DateTime openingTime;
     public DateTime nextTime;
 
@@ -26,7 +26,6 @@ public class EnergyService : Singleton<EnergyService>
         userService = Singleton<UserService>.Instance;
         countdownService = Singleton<CountdownService>.Instance;
         shopService = Singleton<ShopService>.Instance;
-        this.user = userService.user;
         openingTime = System.DateTime.Now;
         // The countdown starts fresh at launch; StartChecker may shorten it to the remainder of a
         // partly elapsed period.

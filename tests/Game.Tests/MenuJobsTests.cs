@@ -66,7 +66,7 @@ public class MenuJobsTests
     }
 
     [Fact]
-    public void DefaultResetsTheRecordAndTheSoundAndReloadsTheMenu()
+    public void DefaultResetsTheRecordAndTheSoundReloadsTheMenuAndALevelThenCostsTheNewRecordEnergy()
     {
         var folder = Launch.NewSaveFolder();
         var host = Launch.AtMenu(folder);
@@ -86,7 +86,13 @@ public class MenuJobsTests
         Assert.Contains("GoldText: \"500\"", menu);
         Assert.DoesNotContain("SFXToggle", menu);
         Assert.All(Sources(), s => Assert.False(s.mute));
-        host.Execute("wait 0.1");
+
+        // A level played after the reset costs the new record its energy.
+        NavigationService.Instance.OpenGameScene();
+        host.Execute("wait 1.1");
+        Assert.Contains("== GameScene ==", host.Show());
+        Assert.Equal(4, UserService.Instance.user.energy);
+        Assert.Empty(Runtime.Errors);
 
         host = Launch.AtMenu(folder);
         var user = UserService.Instance.user;
