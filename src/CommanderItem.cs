@@ -129,9 +129,14 @@ public class CommanderItem : GenericItem<CommanderItem>
             commanderSelectionPanel.GetComponent<CommanderSelectionPanel>().DestroyPanel();
 
         }
-        else
+        else if (commanderSelectionPanel != null)
         {
             commanderSelectionPanel.GetComponent<CommanderSelectionPanel>().RefreshItems();
+        }
+        else
+        {
+            // On the profile page there is no selection panel: the profile's list is refreshed.
+            GetComponentInParent<UserPanel>().RefreshItems();
         }
 
         if (user.totalGold < commander.level.upgradeGold)

@@ -225,7 +225,7 @@ public class MapJobsTests
     }
 
     [Fact]
-    public void TheProfileListsTheCommandersAndItsUseButtonSavesTheChoiceThenFailsToRefreshTheList()
+    public void TheProfileListsTheCommandersAndItsUseButtonSavesTheChoiceAndRefreshesTheList()
     {
         var host = Launch.AtMenu(player: user => user.name = "Ada");
 
@@ -236,14 +236,14 @@ public class MapJobsTests
         Assert.Single(UnityEngine.Object.FindObjectsOfType<CommanderItem>(), c => c.useButton.gameObject.activeSelf);
 
         host.Execute("click UseButton");
+        host.Execute("wait 0.1");
 
         Assert.Equal(CommanderType.Wizard, SavedUser().commanderType);
         Assert.Equal(CommanderType.Wizard, UserService.Instance.commander.type);
-        // The first commit's fault: the profile's items have no commander list to refresh
-        // (CommanderItem.OnUseButtonClick), so the click ends in a NullReferenceException.
-        var error = Assert.Single(Runtime.Errors);
-        Assert.IsType<NullReferenceException>(error);
-        Assert.Contains("CommanderItem.OnUseButtonClick", error.StackTrace);
+        var items = UnityEngine.Object.FindObjectsOfType<CommanderItem>();
+        Assert.Equal(2, items.Length);
+        Assert.Equal(CommanderType.Viking, Assert.Single(items, c => c.useButton.gameObject.activeSelf).commander.type);
+        Assert.Empty(Runtime.Errors);
     }
 
     [Fact]
