@@ -64,8 +64,8 @@ public class MapPanel : GenericPanel
 
         ReadMapItems();
         var dragSnapper = mapItems.GetComponent<DragSnapper>();
-        // Twelve levels to a page, so lastLevelNo 25 opens page 2 (integer division).
-        StartCoroutine(dragSnapper.MoveToPage(userService.user.lastLevelNo / 12));
+        // Twelve levels to a page (1-12 on page 0), so lastLevelNo 24 opens page 1 and 25 page 2.
+        StartCoroutine(dragSnapper.MoveToPage((userService.user.lastLevelNo - 1) / 12));
 
         // The tutorial resets only on first entry to the map: no level chosen yet, no tutorial
         // level played and the map scene not marked done.

@@ -87,7 +87,7 @@ public class MapJobsTests
             Unlock(user, 3);
             user.levels[0].starCount = 3;
             user.levels[1].starCount = 1;
-            user.lastLevelNo = 25;
+            user.lastLevelNo = 24;
         });
         host.Execute("wait 1");
 
@@ -105,10 +105,10 @@ public class MapJobsTests
         Assert.Contains(ItemName(4) + ": [button, disabled]", map);
         Assert.Contains(ItemName(1) + ": [button]", map);
 
-        // Twelve levels to a page: level 25 is on the third page.
+        // Twelve levels to a page: level 24, the last of the second page, is on it.
         var snapper = UnityEngine.Object.FindObjectOfType<DragSnapper>();
-        Assert.Equal(2, snapper.currentPage);
-        Assert.Equal(-2 * snapper.pageWidth, snapper.content.anchoredPosition.x);
+        Assert.Equal(1, snapper.currentPage);
+        Assert.Equal(-snapper.pageWidth, snapper.content.anchoredPosition.x);
         Assert.Empty(Runtime.Errors);
     }
 
