@@ -47,11 +47,14 @@ public class ShopItemPanel : GenericPanel
     #region BUTTON ON CLICK METHODS
 
     /// <summary>
-    /// A meat refill fills the energy to the top; a meat increase adds one to the maximum.
+    /// A meat refill fills the energy to the top; a meat increase adds one to the maximum; a gold
+    /// pack goes to the store, as the shop's row does (product indexes follow ShopType's order).
     /// </summary>
     public void OnBuyButtonClick()
     {
-        if (user.totalGold >= shop.goldValue)
+        if (shop.category == ShopCategory.Gold)
+            Singleton<PurchaseService>.Instance.BuyConsumable((int)shop.type);
+        else if (user.totalGold >= shop.goldValue)
         {
             if (shop.type == ShopType.MeatRefill)
                 user.energy = user.maxEnergy;

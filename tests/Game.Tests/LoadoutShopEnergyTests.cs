@@ -189,6 +189,12 @@ public class LoadoutShopEnergyTests
         host.Execute("wait 3");
         Assert.DoesNotContain("\"GOLD\"", host.Show());
         Assert.Equal(500, User.totalGold);
+
+        // The pack's own page asks the store the same.
+        host.Execute("click GoldContent/ShopItem(Clone)/InfoButton[0]");
+        host.Execute("click ShopItemPanel(Clone)/BuyButton");
+        Assert.Contains("Purchase failed: GoldSmallPile, unpaid", Debug.lines);
+        Assert.Equal(500, User.totalGold);
         Assert.Empty(Runtime.Errors);
     }
 
