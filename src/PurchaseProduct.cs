@@ -1,11 +1,10 @@
 /// <summary>
-/// A gold pack sold for real money: its store id, the gold it credits and the price the store
-/// shows.
+/// A gold pack sold for real money: its store id (the name of its ShopType) and the price the
+/// store shows.
 /// </summary>
 [System.Serializable]
 public class PurchaseProduct
 {
     public string id;
-    public int gold;
     public string priceString;
 }

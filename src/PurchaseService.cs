@@ -1,6 +1,6 @@
 // Billing stand-in: there is no store behind the game's in-app purchases. Every purchase answers
 // unpaid (OnPurchaseFailed) and credits nothing; only a test's own call to ProcessPurchase, the
-// store's approval, credits the pack's gold.
+// store's approval, credits the gold of the pack's Shop asset.
 using System.Collections.Generic;
 using UnityEngine;
 
@@ -12,10 +12,10 @@ public class PurchaseService : Singleton<PurchaseService>
 {
     public List<PurchaseProduct> productList = new List<PurchaseProduct>
     {
-        new PurchaseProduct { id = "GoldSmallPile", gold = 500, priceString = "$0.99" },
-        new PurchaseProduct { id = "GoldMediumPile", gold = 1200, priceString = "$1.99" },
-        new PurchaseProduct { id = "GoldBigPile", gold = 3000, priceString = "$4.99" },
-        new PurchaseProduct { id = "GoldChest", gold = 7000, priceString = "$9.99" },
+        new PurchaseProduct { id = "GoldSmallPile", priceString = "$0.99" },
+        new PurchaseProduct { id = "GoldMediumPile", priceString = "$1.99" },
+        new PurchaseProduct { id = "GoldBigPile", priceString = "$4.99" },
+        new PurchaseProduct { id = "GoldChest", priceString = "$9.99" },
     };
 
     /// <summary>
@@ -37,15 +37,16 @@ public class PurchaseService : Singleton<PurchaseService>
     }
 
     /// <summary>
-    /// The store's approval of a paid pack: credits its gold to the player and saves. Nothing in
-    /// the game can give it; only a test calls it.
+    /// The store's approval of a paid pack: credits the gold its Shop asset gives (the amount the
+    /// shop shows) to the player and saves. Nothing in the game can give it; only a test calls it.
     /// </summary>
     internal void ProcessPurchase(int productIndex)
     {
         PurchaseProduct product = productList[productIndex];
+        int gold = Singleton<ShopService>.Instance.Read(System.Enum.Parse<ShopType>(product.id)).goldValue;
         UserService userService = Singleton<UserService>.Instance;
-        userService.user.totalGold += product.gold;
+        userService.user.totalGold += gold;
         userService.Save(userService.user);
-        Debug.Log("Purchase approved: " + product.id + ", " + product.gold + " gold");
+        Debug.Log("Purchase approved: " + product.id + ", " + gold + " gold");
     }
 }

@@ -56,6 +56,7 @@ public class OutsideServicesTests
         Launch.Restart(folder);
         Launch.Startup();
 
-        Assert.Equal(gold + purchases.productList[2].gold, UserService.Instance.user.totalGold);
+        // The Big Pile of Gold's Shop asset gives 1000, the amount the shop shows.
+        Assert.Equal(gold + 1000, UserService.Instance.user.totalGold);
     }
 }
