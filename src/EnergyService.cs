@@ -57,8 +57,10 @@ public class EnergyService : Singleton<EnergyService>
         {
             user.energy++;
             Debug.Log("Energy gain");
-            // Each gained point restarts the full countdown.
+            // Each gained point restarts the full countdown and is the last check, so the next start
+            // does not count its period again.
             nextTime = DateTime.Now.AddMinutes(minutesForRestore);
+            user.lastCheckTime = DateTime.Now.ToString();
             userService.Save(user);
         }
     }

@@ -274,13 +274,18 @@ public class LoadoutShopEnergyTests
         });
         Assert.Contains("EnergyText: \"3\"", host.Show());
 
+        // The game has been open a whole period since the last check; the unit it gives is not
+        // counted again by the next start.
         host = NoMeatPopup();
         Assert.Matches("TimeText: \"29 \\. \\d\\d\"", host.Show());
+        User.lastCheckTime = DateTime.Now.AddMinutes(-31).ToString();
         EnergyService.Instance.nextTime = DateTime.Now.AddSeconds(-1);
         host.Execute("wait 2.2");
         Assert.Equal(1, User.energy);
         Assert.DoesNotContain("NotEnMeat", host.Show());
         Assert.Empty(Runtime.Errors);
+        host = Launch.AtMenu(Application.persistentDataPath);
+        Assert.Contains("EnergyText: \"1\"", host.Show());
     }
 
     [Fact]
