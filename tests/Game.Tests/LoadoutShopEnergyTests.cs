@@ -189,6 +189,12 @@ public class LoadoutShopEnergyTests
         host.Execute("wait 3");
         Assert.DoesNotContain("\"GOLD\"", host.Show());
         Assert.Equal(500, User.totalGold);
+
+        // The pack's own page asks the store the same.
+        host.Execute("click GoldContent/ShopItem(Clone)/InfoButton[0]");
+        host.Execute("click ShopItemPanel(Clone)/BuyButton");
+        Assert.Contains("Purchase failed: GoldSmallPile, unpaid", Debug.lines);
+        Assert.Equal(500, User.totalGold);
         Assert.Empty(Runtime.Errors);
     }
 
@@ -255,13 +261,18 @@ public class LoadoutShopEnergyTests
         });
         Assert.Contains("EnergyText: \"3\"", host.Show());
 
+        // The game has been open a whole period since the last check; the unit it gives is not
+        // counted again by the next start.
         host = NoMeatPopup();
         Assert.Matches("TimeText: \"29 \\. \\d\\d\"", host.Show());
+        User.lastCheckTime = DateTime.Now.AddMinutes(-31).ToString();
         EnergyService.Instance.nextTime = DateTime.Now.AddSeconds(-1);
         host.Execute("wait 2.2");
         Assert.Equal(1, User.energy);
         Assert.DoesNotContain("NotEnMeat", host.Show());
         Assert.Empty(Runtime.Errors);
+        host = Launch.AtMenu(Application.persistentDataPath);
+        Assert.Contains("EnergyText: \"1\"", host.Show());
     }
 
     [Fact]

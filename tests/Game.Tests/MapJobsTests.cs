@@ -113,7 +113,7 @@ public class MapJobsTests
             Unlock(user, 3);
             user.levels[0].starCount = 3;
             user.levels[1].starCount = 1;
-            user.lastLevelNo = 25;
+            user.lastLevelNo = 24;
         });
         host.Execute("wait 1");
 
@@ -131,10 +131,10 @@ public class MapJobsTests
         Assert.Contains(ItemName(4) + ": [button, disabled]", map);
         Assert.Contains(ItemName(1) + ": [button]", map);
 
-        // Twelve levels to a page: level 25 is on the third page.
+        // Twelve levels to a page: level 24, the last of the second page, is on it.
         var snapper = UnityEngine.Object.FindObjectOfType<DragSnapper>();
-        Assert.Equal(2, snapper.currentPage);
-        Assert.Equal(-2 * snapper.pageWidth, snapper.content.anchoredPosition.x);
+        Assert.Equal(1, snapper.currentPage);
+        Assert.Equal(-snapper.pageWidth, snapper.content.anchoredPosition.x);
         Assert.Empty(Runtime.Errors);
     }
 
@@ -251,7 +251,7 @@ public class MapJobsTests
     }
 
     [Fact]
-    public void TheProfileListsTheCommandersAndItsUseButtonSavesTheChoiceThenFailsToRefreshTheList()
+    public void TheProfileListsTheCommandersAndItsUseButtonSavesTheChoiceAndRefreshesTheList()
     {
         var host = Launch.AtMenu(player: user => user.name = "Ada");
 
@@ -262,14 +262,14 @@ public class MapJobsTests
         Assert.Single(UnityEngine.Object.FindObjectsOfType<CommanderItem>(), c => c.useButton.gameObject.activeSelf);
 
         host.Execute("click UseButton");
+        host.Execute("wait 0.1");
 
         Assert.Equal(CommanderType.Wizard, SavedUser().commanderType);
         Assert.Equal(CommanderType.Wizard, UserService.Instance.commander.type);
-        // The first commit's fault: the profile's items have no commander list to refresh
-        // (CommanderItem.OnUseButtonClick), so the click ends in a NullReferenceException.
-        var error = Assert.Single(Runtime.Errors);
-        Assert.IsType<NullReferenceException>(error);
-        Assert.Contains("CommanderItem.OnUseButtonClick", error.StackTrace);
+        var items = UnityEngine.Object.FindObjectsOfType<CommanderItem>();
+        Assert.Equal(2, items.Length);
+        Assert.Equal(CommanderType.Viking, Assert.Single(items, c => c.useButton.gameObject.activeSelf).commander.type);
+        Assert.Empty(Runtime.Errors);
     }
 
     [Fact]
