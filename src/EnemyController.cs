@@ -108,9 +108,8 @@ public class EnemyController : GenericUnitController<Enemy> {
 
             if (attackTarget == null)
             {
-                // This condition is always true because of the ||. Only attackType decides whether
-                // a target search runs.
-                if (unit.state != UnitState.Attacking || unit.state != UnitState.Stunned)
+                // An attacking or stunned (frozen) enemy looks for no target.
+                if (unit.state != UnitState.Attacking && unit.state != UnitState.Stunned)
                 {
                     if (unit.attackType != UnitAttackType.None)
                     {

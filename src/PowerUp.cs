@@ -20,7 +20,7 @@ public class PowerUp : GenericUnit<PowerUp>, IComparable<PowerUp>
     public ArmyType armyType;
     public GameObject powerUpPrefab;
 
-    /// <summary>For the boss: seconds of one volley and seconds between its shots.</summary>
+    /// <summary>For the boss: seconds of one volley and seconds between its shots; for a freeze, seconds it lasts.</summary>
     public float duration;
     public float period;
 

@@ -65,7 +65,8 @@ public class PowerUpController : MonoBehaviour
 
     /// <summary>
     /// Strikes the enemies within the power-up's range of where it was dropped; a healing one heals
-    /// the armies there instead. During the level-5 tutorial the strike moves it to its next bubble.
+    /// the armies there instead, and a freezing one stops the enemies there for a while. During the
+    /// level-5 tutorial the strike moves it to its next bubble.
     /// </summary>
     public void DragAttack(Vector3 position, GameObject hitTemplate)
     {
@@ -80,6 +81,17 @@ public class PowerUpController : MonoBehaviour
                 }
             }
         }
+        else if (powerUp.type == PowerUpType.Freeze)
+        {
+            foreach (Collider2D collider in Singleton<GameService>.Instance.CollidersInRange(powerUp.attackRange, position, Constants.allEnemiesLayerMask))
+            {
+                var enemyController = collider.GetComponentInParent<EnemyController>();
+                if (enemyController != null && enemyController.enemy.state != UnitState.Death && enemyController.enemy.state != UnitState.Stunned)
+                {
+                    enemyController.StartCoroutine(Freeze(enemyController));
+                }
+            }
+        }
         else
         {
             Singleton<GameService>.Instance.AreaDamage(position, powerUp.attackRange, powerUp.attackPoint, Constants.allEnemiesLayerMask);
@@ -87,6 +99,21 @@ public class PowerUpController : MonoBehaviour
         if (tObjective)
         {
             tObjective.CheckTutorialStatus();
+        }
+    }
+
+    /// <summary>
+    /// A frozen enemy stands still and strikes nothing for the power-up's duration, then goes on.
+    /// </summary>
+    private IEnumerator Freeze(EnemyController enemyController)
+    {
+        enemyController.enemy.state = UnitState.Stunned;
+        enemyController.attackTarget = null;
+        enemyController.isReturningToGuardPost = false;
+        yield return new WaitForSeconds(powerUp.duration);
+        if (enemyController.enemy.state == UnitState.Stunned)
+        {
+            enemyController.Idle();
         }
     }
 
