@@ -96,6 +96,8 @@ public class PowerUpController : MonoBehaviour
         {
             Singleton<GameService>.Instance.AreaDamage(position, powerUp.attackRange, powerUp.attackPoint, Constants.allEnemiesLayerMask);
         }
+        // The strike's button recharges over the power-up's casting time, as an instant one's does.
+        StartCoroutine(GetComponent<GameController>().gamePanel.PowerUpScale());
         if (tObjective)
         {
             tObjective.CheckTutorialStatus();
