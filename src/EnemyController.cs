@@ -20,6 +20,15 @@ public class EnemyController : GenericUnitController<Enemy> {
   
     public override void Start()
     {
+        // An enemy a goblin base sends is a copy of the one kept under its summon points: it takes
+        // data of its own and joins the enemies the armies fight.
+        if (enemy != null && !game.enemies.Contains(gameObject))
+        {
+            Enemy sent = Instantiate(enemy);
+            sent.level = enemy.level;
+            enemy = sent;
+            game.enemies.Add(gameObject);
+        }
         unit = enemy;
         // The start point has to be marked before Update runs its range checks, because those
         // checks only run once isStartPointMarked is set.

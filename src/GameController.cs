@@ -527,6 +527,19 @@ public class GameController : MonoBehaviour
         enemyBuildingController.levelEnemyBuilding = levelEnemyBuilding;
         enemyBuildingController.wayPointDirection = levelEnemyBuilding.wpDirection;
         instance.transform.SetParent(units.transform);
+        // A base that summons sends its enemy from its summon points (SummonEnemy, once the clock
+        // starts) as copies of one kept out of play under them; they stay when the base falls. A
+        // stored level reads a missing summonEnemy back as a blank one, whose AI is None.
+        if (levelEnemyBuilding.summonEnemy != null && levelEnemyBuilding.summonEnemy.aiType1 != EnemyAiType1.None)
+        {
+            var points = instance.transform.Find("SummonPoints");
+            points.SetParent(units.transform);
+            levelEnemyBuilding.summonPoints = points.Cast<Transform>().ToList();
+            var summoned = enemyService.Read(levelEnemyBuilding.summonEnemy.type, levelEnemyBuilding.summonEnemy.levelNo);
+            summoned.ai = levelEnemyBuilding.summonEnemy.aiType1;
+            enemyBuildingController.enemyPrefab = Instantiate(summoned.unitPrefab, points.position, Quaternion.identity, points);
+            enemyBuildingController.enemyPrefab.GetComponent<EnemyController>().enemy = summoned;
+        }
         if (enemyBuilding.isAttackable)
         {
 

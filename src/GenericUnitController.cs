@@ -60,7 +60,7 @@ public class GenericUnitController<T> : MonoBehaviour, IUnitController where T :
         // One prefab serves every unit of a kind, so the instance takes its unit's name, as a
         // prefab of its own would give it ("GoblinBase(Clone)").
         string unitName = ((Object)unit).name;
-        gameObject.name = unitName.EndsWith("(Clone)") ? unitName : unitName + "(Clone)";
+        gameObject.name = unitName.Replace("(Clone)", string.Empty) + "(Clone)";
         if (canvasController == null)
         {
             CreateCanvas();

@@ -10,7 +10,10 @@ public class LevelEnemyBuilding {
     public int levelNo = 1;
     public LevelEnemy summonEnemy; //soldier are summoned by building
     public List<Transform> summonPoints = new List<Transform>();
-    public float summonInterval;
+    /// <summary>
+    /// Seconds between the enemies a base sends; the layouts set none, so each base takes this.
+    /// </summary>
+    public float summonInterval = 5;
     public EnemyBuildingType type;
     public EnemyBuildingAiType1 aiType1;
     public EnemyBuildingAiType2 aiType2;
