@@ -435,6 +435,66 @@ public class PlayLevelTests
     }
 
     [Fact]
+    public void TheKnifeBaseSendsItsGoblinsOnceTheClockRunsAFreezeHoldsABrutesBlowsForAWhileAndAStrikeRechargesBeforeItsNextUse()
+    {
+        var host = Play(12, user =>
+        {
+            foreach (var p in user.powerUps) p.isSelected = false;
+            foreach (var type in new[] { PowerUpType.Fireball, PowerUpType.Freeze })
+            {
+                var powerUp = user.powerUps.Find(p => p.type == type);
+                powerUp.isSelected = true;
+                powerUp.count = 2;
+            }
+        });
+        var items = Object.FindObjectsOfType<PowerUpSummonItem>().ToDictionary(i => i.powerUp.type, i => i.GetComponent<Button>());
+        var enemies = Game.Instance.enemies;
+        int placed = enemies.Count;
+        var army = Summon(host);
+
+        // Level 12's knife base at (12, 52) sends a goblin from its first point, (10.5, 49), once the
+        // clock runs; it sets off at once.
+        host.Execute("wait 0.1");
+        var sent = enemies.Last().GetComponent<EnemyController>();
+        Assert.Equal(placed + 1, enemies.Count);
+        Assert.True(Vector3.Distance(new Vector3(10.5f, 49, 0), sent.transform.position) < 0.5f);
+        Assert.Equal(EnemyAiType1.Agressive, sent.aiType);
+
+        // A fireball, then at once a second: it recharges for its casting time first.
+        Assert.True(items[PowerUpType.Fireball].Press());
+        host.Execute("wait 0.1");
+        host.Execute("swipe 10 30 12 52");
+        host.Execute("wait 0.2");
+        Assert.False(items[PowerUpType.Fireball].Press());
+
+        // A brute fights the unit; a freeze dropped on it holds its blows for a while.
+        var brute = Object.FindObjectOfType<GameController>().CreateEnemy(
+            new LevelEnemy { type = EnemyType.GoblinBrute, levelNo = 1, aiType1 = EnemyAiType1.Agressive, position = new Vector2(22, 3) });
+        var armyUnit = army.GetComponent<ArmyController>().army;
+        host.Execute("wait 4");
+        Assert.True(armyUnit.hitPoint < 200);
+        var at = enemies.Single(e => e.GetComponent<EnemyController>().enemy == brute).transform.position;
+        Assert.True(items[PowerUpType.Freeze].Press());
+        host.Execute("wait 0.1");
+        host.Execute(string.Format(System.Globalization.CultureInfo.InvariantCulture, "swipe 10 30 {0} {1}", at.x, at.y));
+        int held = armyUnit.hitPoint;
+        host.Execute("wait 3");
+        Assert.Equal(UnitState.Stunned, brute.state);
+        Assert.Equal(held, armyUnit.hitPoint);
+        host.Execute("wait 3.5");
+        Assert.True(armyUnit.hitPoint < held);
+        Assert.True(items[PowerUpType.Fireball].Press());
+
+        // By now the base has sent one goblin from each of its three points, and they chase the unit;
+        // the archer tower, which summons nothing, has sent none.
+        var goblins = enemies.Skip(placed).Where(e => e.GetComponent<EnemyController>().enemy.type == EnemyType.GoblinKnife).ToList();
+        Assert.Equal(3, goblins.Count);
+        Assert.All(goblins, g => Assert.Equal(army, g.GetComponent<EnemyController>().walkTarget));
+        Assert.Equal(placed + 4, enemies.Count);
+        Assert.Empty(Runtime.Errors);
+    }
+
+    [Fact]
     public void AMineBlowsUpUnderTheUnitAndAnArcherTowerShootsItWhenItComesInRange()
     {
         var host = Play(6);
