@@ -19,7 +19,7 @@ public class Level : IComparable<Level>
     public Vector2 mapItemPosition;
 
     /// <summary>Share (0 to 100) of the buildings' hit points to destroy for each star.</summary>
-    public float starPercent1 = 33;
+    public float starPercent1 = 25;
     public float starPercent2 = 66;
     public float starPercent3 = 100;
 
