@@ -621,6 +621,51 @@ public class PlayLevelTests
     }
 
     [Fact]
+    public void ANewPlayerWinsLevelThreeFromTheMapWithTheBarbarianSteeredByShortHeldSwipes()
+    {
+        // A new player's save on the map after levels 1 and 2: level 3 is open, its tutorial not seen.
+        var host = Launch.AtMenu(player: user =>
+        {
+            user.isMapSceneDone = true;
+            user.lastPlayedTutorialLevelNo = 2;
+            user.lastUnlockedLevelNo = 3;
+            foreach (var level in user.levels.Where(l => l.levelID <= 3)) level.isUnlocked = true;
+        });
+        host.Execute("click PlayButton");
+        host.Execute("wait 1");
+        host.Execute("click MapItem(Clone)[2]");
+        host.Execute("wait 1");
+        Assert.Contains("Title: \"Level - 3\"", host.Show());
+        host.Execute("click PlayButton");
+        host.Execute("wait 3");
+        Assert.Contains("BubbleText: \"Drag the barbarian with your finger towards the main building\"", host.Show());
+        host.Execute("click CloseButtonBubble");
+        host.Execute("wait 1");
+
+        // Two held swipes of two seconds up from the bridge, a walk between them; then the unit
+        // strikes the main building at (17, 55) until the clock runs out.
+        host.Execute("click ArmySummonItem(Clone)");
+        host.Execute("tap 17 -8");
+        host.Execute("swipe 17 -6.5 17 -2 2");
+        host.Execute("wait 1.5");
+        var unit = Game.Instance.armies.Single().transform;
+        host.Execute(string.Format(System.Globalization.CultureInfo.InvariantCulture, "swipe {0} {1} {0} {2} 2", unit.position.x, unit.position.y, unit.position.y + 4));
+        host.Execute("wait 17");
+        Assert.Equal(GameStatus.Completed, Game.Instance.status);
+        host.Execute("click ChestButton");
+        host.Execute("wait 2");
+        host.Execute("click ChestButton");
+        host.Execute("wait 0.5");
+        var won = host.Show();
+        Assert.Contains("Title: \"Level completed\"", won);
+        Assert.Contains("StarToggle1: [x] toggle", won);
+        var user = UserService.Instance.user;
+        Assert.True(user.levels.Find(l => l.levelID == 3).starCount >= 1);
+        Assert.True(user.levels.Find(l => l.levelID == 4).isUnlocked);
+        Assert.Empty(Runtime.Errors);
+    }
+
+    [Fact]
     public void LevelFivesTutorialLeadsFromThePowerUpButtonThroughTheListToAFireballOnTheTrench()
     {
         // Reached from the map after level 4, with one fireball from an earlier chest.
