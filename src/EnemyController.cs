@@ -20,6 +20,15 @@ public class EnemyController : GenericUnitController<Enemy> {
   
     public override void Start()
     {
+        // An enemy a goblin base sends is a copy of the one kept under its summon points: it takes
+        // data of its own and joins the enemies the armies fight.
+        if (enemy != null && !game.enemies.Contains(gameObject))
+        {
+            Enemy sent = Instantiate(enemy);
+            sent.level = enemy.level;
+            enemy = sent;
+            game.enemies.Add(gameObject);
+        }
         unit = enemy;
         // The start point has to be marked before Update runs its range checks, because those
         // checks only run once isStartPointMarked is set.
@@ -108,9 +117,8 @@ public class EnemyController : GenericUnitController<Enemy> {
 
             if (attackTarget == null)
             {
-                // This condition is always true because of the ||. Only attackType decides whether
-                // a target search runs.
-                if (unit.state != UnitState.Attacking || unit.state != UnitState.Stunned)
+                // An attacking or stunned (frozen) enemy looks for no target.
+                if (unit.state != UnitState.Attacking && unit.state != UnitState.Stunned)
                 {
                     if (unit.attackType != UnitAttackType.None)
                     {

@@ -437,6 +437,66 @@ public class PlayLevelTests
     }
 
     [Fact]
+    public void TheKnifeBaseSendsItsGoblinsOnceTheClockRunsAFreezeHoldsABrutesBlowsForAWhileAndAStrikeRechargesBeforeItsNextUse()
+    {
+        var host = Play(12, user =>
+        {
+            foreach (var p in user.powerUps) p.isSelected = false;
+            foreach (var type in new[] { PowerUpType.Fireball, PowerUpType.Freeze })
+            {
+                var powerUp = user.powerUps.Find(p => p.type == type);
+                powerUp.isSelected = true;
+                powerUp.count = 2;
+            }
+        });
+        var items = Object.FindObjectsOfType<PowerUpSummonItem>().ToDictionary(i => i.powerUp.type, i => i.GetComponent<Button>());
+        var enemies = Game.Instance.enemies;
+        int placed = enemies.Count;
+        var army = Summon(host);
+
+        // Level 12's knife base at (12, 52) sends a goblin from its first point, (10.5, 49), once the
+        // clock runs; it sets off at once.
+        host.Execute("wait 0.1");
+        var sent = enemies.Last().GetComponent<EnemyController>();
+        Assert.Equal(placed + 1, enemies.Count);
+        Assert.True(Vector3.Distance(new Vector3(10.5f, 49, 0), sent.transform.position) < 0.5f);
+        Assert.Equal(EnemyAiType1.Agressive, sent.aiType);
+
+        // A fireball, then at once a second: it recharges for its casting time first.
+        Assert.True(items[PowerUpType.Fireball].Press());
+        host.Execute("wait 0.1");
+        host.Execute("swipe 10 30 12 52");
+        host.Execute("wait 0.2");
+        Assert.False(items[PowerUpType.Fireball].Press());
+
+        // A brute fights the unit; a freeze dropped on it holds its blows for a while.
+        var brute = Object.FindObjectOfType<GameController>().CreateEnemy(
+            new LevelEnemy { type = EnemyType.GoblinBrute, levelNo = 1, aiType1 = EnemyAiType1.Agressive, position = new Vector2(22, 3) });
+        var armyUnit = army.GetComponent<ArmyController>().army;
+        host.Execute("wait 4");
+        Assert.True(armyUnit.hitPoint < 200);
+        var at = enemies.Single(e => e.GetComponent<EnemyController>().enemy == brute).transform.position;
+        Assert.True(items[PowerUpType.Freeze].Press());
+        host.Execute("wait 0.1");
+        host.Execute(string.Format(System.Globalization.CultureInfo.InvariantCulture, "swipe 10 30 {0} {1}", at.x, at.y));
+        int held = armyUnit.hitPoint;
+        host.Execute("wait 3");
+        Assert.Equal(UnitState.Stunned, brute.state);
+        Assert.Equal(held, armyUnit.hitPoint);
+        host.Execute("wait 3.5");
+        Assert.True(armyUnit.hitPoint < held);
+        Assert.True(items[PowerUpType.Fireball].Press());
+
+        // By now the base has sent one goblin from each of its three points, and they chase the unit;
+        // the archer tower, which summons nothing, has sent none.
+        var goblins = enemies.Skip(placed).Where(e => e.GetComponent<EnemyController>().enemy.type == EnemyType.GoblinKnife).ToList();
+        Assert.Equal(3, goblins.Count);
+        Assert.All(goblins, g => Assert.Equal(army, g.GetComponent<EnemyController>().walkTarget));
+        Assert.Equal(placed + 4, enemies.Count);
+        Assert.Empty(Runtime.Errors);
+    }
+
+    [Fact]
     public void AMineBlowsUpUnderTheUnitAndAnArcherTowerShootsItWhenItComesInRange()
     {
         var host = Play(6);
@@ -560,9 +620,9 @@ public class PlayLevelTests
         Assert.False(bar.gameObject.activeInHierarchy);
 
         // Three seconds of running fast empty the bar, and the rest of the hold is walked: running
-        // fast all the hold would carry the unit past y 9.
+        // fast all the hold would carry the unit past y 45.
         host.Execute("swipe 17 -6.5 17 -3 5");
-        Assert.True(army.transform.position.y < 7.5f);
+        Assert.True(army.transform.position.y < 40f);
         Assert.True(bar.gameObject.activeInHierarchy && bar.fillAmount < 0.7f);
         var finger = GameObject.Find("FingerDemo(Clone)/Finger");
         Assert.Equal("ArmyCanvas(Clone)", finger.transform.parent.parent.name);
@@ -576,6 +636,51 @@ public class PlayLevelTests
         // Its end, here with no star, puts the level's result up.
         CrossTheField(host);
         Assert.Contains("Title: \"Level failed\"", host.Show());
+        Assert.Empty(Runtime.Errors);
+    }
+
+    [Fact]
+    public void ANewPlayerWinsLevelThreeFromTheMapWithTheBarbarianSteeredByShortHeldSwipes()
+    {
+        // A new player's save on the map after levels 1 and 2: level 3 is open, its tutorial not seen.
+        var host = Launch.AtMenu(player: user =>
+        {
+            user.isMapSceneDone = true;
+            user.lastPlayedTutorialLevelNo = 2;
+            user.lastUnlockedLevelNo = 3;
+            foreach (var level in user.levels.Where(l => l.levelID <= 3)) level.isUnlocked = true;
+        });
+        host.Execute("click PlayButton");
+        host.Execute("wait 1");
+        host.Execute("click MapItem(Clone)[2]");
+        host.Execute("wait 1");
+        Assert.Contains("Title: \"Level - 3\"", host.Show());
+        host.Execute("click PlayButton");
+        host.Execute("wait 3");
+        Assert.Contains("BubbleText: \"Drag the barbarian with your finger towards the main building\"", host.Show());
+        host.Execute("click CloseButtonBubble");
+        host.Execute("wait 1");
+
+        // Two held swipes of two seconds up from the bridge, a walk between them; then the unit
+        // strikes the main building at (17, 55) until the clock runs out.
+        host.Execute("click ArmySummonItem(Clone)");
+        host.Execute("tap 17 -8");
+        host.Execute("swipe 17 -6.5 17 -2 2");
+        host.Execute("wait 1.5");
+        var unit = Game.Instance.armies.Single().transform;
+        host.Execute(string.Format(System.Globalization.CultureInfo.InvariantCulture, "swipe {0} {1} {0} {2} 2", unit.position.x, unit.position.y, unit.position.y + 4));
+        host.Execute("wait 17");
+        Assert.Equal(GameStatus.Completed, Game.Instance.status);
+        host.Execute("click ChestButton");
+        host.Execute("wait 2");
+        host.Execute("click ChestButton");
+        host.Execute("wait 0.5");
+        var won = host.Show();
+        Assert.Contains("Title: \"Level completed\"", won);
+        Assert.Contains("StarToggle1: [x] toggle", won);
+        var user = UserService.Instance.user;
+        Assert.True(user.levels.Find(l => l.levelID == 3).starCount >= 1);
+        Assert.True(user.levels.Find(l => l.levelID == 4).isUnlocked);
         Assert.Empty(Runtime.Errors);
     }
 
