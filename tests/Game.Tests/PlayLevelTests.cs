@@ -659,12 +659,10 @@ public class PlayLevelTests
         host.Execute("wait 3");
         Assert.Contains("BubbleText: \"Drag the barbarian with your finger towards the main building\"", host.Show());
         host.Execute("click CloseButtonBubble");
-        host.Execute("wait 1");
 
         // Two held swipes of two seconds up from the bridge, a walk between them; then the unit
         // strikes the main building at (17, 55) until the clock runs out.
-        host.Execute("click ArmySummonItem(Clone)");
-        host.Execute("tap 17 -8");
+        Summon(host);
         host.Execute("swipe 17 -6.5 17 -2 2");
         host.Execute("wait 1.5");
         var unit = Game.Instance.armies.Single().transform;
