@@ -7,12 +7,12 @@ public class CameraService : Singleton<CameraService>
 
 
     /// <summary>
-    /// Loads from path plus the argument's string form and returns a clone. ReadAll returns the
+    /// Loads from path plus the argument's name and returns a clone. ReadAll returns the
     /// shared assets, sorted.
     /// </summary>
     public CameraData Read(CameraData type)
     {
-        return (Instantiate(Resources.Load(path + type)) as CameraData);
+        return (Instantiate(Resources.Load(path + type.name)) as CameraData);
     }
 
 
