@@ -228,9 +228,8 @@ public class CharacterCanvasController : MonoBehaviour
                 dText.fontSize = 45;
             }
         
-            // This removes only the Text component after half a second; the spawned GameObject
-            // stays in the scene.
-            Destroy(dText, 0.5f);
+            // This removes the spawned GameObject after half a second.
+            Destroy(dText.gameObject, 0.5f);
         }
         catch
         {
