@@ -66,7 +66,6 @@ public class CommanderController : MonoBehaviour
             }
         }
 
-        // If both flags are set in one frame, the two moves cancel and neither finishes.
         if (moveUp)
         {
             if (commanderGo.transform.localPosition != upPosition)
@@ -82,11 +81,13 @@ public class CommanderController : MonoBehaviour
     }
     public void MoveDown()
     {
+        moveUp = false;
         moveDown = true;
     }
 
     public void MoveUp()
     {
+        moveDown = false;
         moveUp = true;
     }
 
