@@ -126,6 +126,7 @@ public class EnemyBossController : MonoBehaviour
             counter += powerUp.period;
         }
         Idle();
+        yield return null;
         if (isShootingPowerUp)
         {
             StartCoroutine(CheckForBossPowerUp(pUp));
