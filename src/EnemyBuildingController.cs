@@ -223,11 +223,13 @@ public class EnemyBuildingController : GenericUnitController<EnemyBuilding>
                             if (armyController.army.attackType != UnitAttackType.Ranged && armyController.attackTarget == null)
                             {
                                 unitController.gameObject.GetComponent<GenericUnitController<Army>>().isContactStop = true;
+                                tempCheckCollider = coll.collider;
                                 unitController.Idle();
                             }
                             else if (armyController.army.attackType == UnitAttackType.Ranged && armyController.attackTarget == null)
                             {
                                 unitController.gameObject.GetComponent<GenericUnitController<Army>>().isContactStop = true;
+                                tempCheckCollider = coll.collider;
                                 unitController.Idle();
                             }
                         }
