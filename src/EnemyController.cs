@@ -52,10 +52,9 @@ public class EnemyController : GenericUnitController<Enemy> {
         if (isReturningToGuardPost)
         {
 
-            // Any tag fails one of these two checks, so this condition always holds. Any collision
-            // while returning ends the return and re-marks the start point at the current
-            // position.
-            if (coll.collider.tag != "fences" || coll.collider.tag != "enemy_building")
+            // Collisions with fences or enemy buildings are ignored. Any other collision while
+            // returning ends the return and re-marks the start point at the current position.
+            if (coll.collider.tag != "fences" && coll.collider.tag != "enemy_building")
             {
 
                 ResetDecision();
@@ -232,10 +231,9 @@ public class EnemyController : GenericUnitController<Enemy> {
                     }
                     else
                     {
-                        // An army out of range clears the current pick for attack-range enemies,
-                        // even one chosen earlier in the loop. So an armies list order matters
-                        // here.
-                        if (aiType == EnemyAiType1.AttackRange || (aiType == EnemyAiType1.Follower && foundGameObject == go))
+                        // An army out of range clears the current pick only when it is that same
+                        // army, so a valid pick chosen earlier in the loop is kept.
+                        if ((aiType == EnemyAiType1.AttackRange || aiType == EnemyAiType1.Follower) && foundGameObject == go)
                             foundGameObject = null;
                     }
 
@@ -387,6 +385,7 @@ public class EnemyController : GenericUnitController<Enemy> {
         // After a forced walk, the enemy becomes aggressive for good and chases armies at any
         // distance.
         enemy.ai = EnemyAiType1.Agressive;
+        aiType = EnemyAiType1.Agressive;
     }
 
     public override void OnDrawGizmosSelected()
