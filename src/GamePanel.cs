@@ -91,8 +91,8 @@ public class GamePanel : GenericPanel
 
         PingPanelComplete();
 
-        // level.id is read before the null check below, so a null level throws here.
-        var currentID = Singleton<LevelService>.Instance.level.id;
+        // level.id is read only when a level exists; otherwise the id is 0.
+        var currentID = Singleton<LevelService>.Instance.level != null ? Singleton<LevelService>.Instance.level.id : 0;
         if (Singleton<LevelService>.Instance.level != null
             && Singleton<TutorialService>.Instance != null
             && navigation.sceneType != SceneType.SplashScene
@@ -344,8 +344,8 @@ public class GamePanel : GenericPanel
             {
                 case PowerUpUseType.Instant:
                     gameController.HideBridges();
-                    // An instant power-up reuses one scale coroutine, which is stopped and
-                    // restarted when clicked again.
+                    // An instant power-up keeps one scale coroutine, which is stopped and
+                    // started afresh when clicked again.
                     if (powerupScale == null)
                     {
                         powerupScale = PowerUpScale();
@@ -354,6 +354,7 @@ public class GamePanel : GenericPanel
                     else
                     {
                         StopCoroutine(powerupScale);
+                        powerupScale = PowerUpScale();
                         StartCoroutine(powerupScale);
                     }
 
