@@ -239,7 +239,7 @@ public class InputManager : MonoBehaviour {
     /// stays false across calls until a correct swipe or a step that hits the default case.
     /// </summary>
     private void OnUpForSwipe (UnitDirection dir) {
-        if (armyController.isInControlRestrictionZone == false && armyController.army.state != UnitState.Nirvana) {
+        if (armyController.isInControlRestrictionZone == false && armyController.army.state != UnitState.Sliding && armyController.army.state != UnitState.Nirvana) {
             Army army = armyController.army;
             armyController.gameObject.GetComponent<GenericUnitController<Army>>().isContactStop = false;
             UnitDirection previousDirection = army.direction;
