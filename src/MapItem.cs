@@ -46,8 +46,7 @@ public class MapItem : GenericItem<EnemyItem>
 
         LevelNoText.text = "" + level.id;
 
-        // Each level needs a matching user entry, because the checks below read isUnlocked without
-        // a null check.
+        // A level with no matching user entry is treated as locked by the checks below.
         userLevel = userService.user.levels.Find(f => f.levelID == level.id);
         if (userLevel != null)
         {
@@ -71,7 +70,7 @@ public class MapItem : GenericItem<EnemyItem>
         }
 
         // Test builds let locked levels be opened, and Release builds do not.
-        if (userLevel.isUnlocked == false)
+        if (userLevel == null || userLevel.isUnlocked == false)
         {
             if (Singleton<Game>.Instance.publishType == PublishType.Test)
             {
@@ -103,7 +102,7 @@ public class MapItem : GenericItem<EnemyItem>
         {
             // This OR only ever turns a button on. It cannot undo the Test-build setting for a
             // locked level.
-            button.interactable |= userLevel.isUnlocked;
+            button.interactable |= userLevel != null && userLevel.isUnlocked;
         }
 
 
