@@ -80,8 +80,8 @@ public class MapItemOld : GenericItem<MapItem>
             UpdateStarToggles(userLevel.starCount);
         }
 
-        // There is no null check on userLevel here, so every level must have a user entry.
-        if (!userLevel.isUnlocked)
+        // A level with no user entry is treated as locked.
+        if (userLevel == null || !userLevel.isUnlocked)
         {
             if (Singleton<Game>.Instance.publishType == PublishType.Test)
             {
