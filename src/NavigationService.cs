@@ -253,7 +253,7 @@ public class NavigationService : Singleton<NavigationService>
     public void MakeCanvasChild(GameObject target)
     {
      
-        GameObject canvas = GameObject.FindGameObjectWithTag("");
+        GameObject canvas = GameObject.FindGameObjectWithTag("PANELCANVAS");
 
        target.transform.SetParent(canvas.gameObject.transform);
         target.GetComponent<RectTransform>().localScale = Vector3.one;
