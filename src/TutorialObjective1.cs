@@ -257,6 +257,9 @@ public class TutorialObjective1: TutorialItem {
 		foreach (var item in imageArray) {
 			// Images named in the exclusion list were never dimmed, so they are left unchanged
 			// here.
+			if (item == null) {
+				continue;
+			}
 			if (System.Array.IndexOf(tutorialImageExclusions, item.gameObject.name) != -1) {
 				Debug.Log("exlusion");
 				continue;
