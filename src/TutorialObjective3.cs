@@ -205,7 +205,7 @@ public class TutorialObjective3 : TutorialItem
 
     public override void HideBubble()
     {
-        isBubbleOn = true;
+        isBubbleOn = false;
         buttonGmo.SetActive(false);
 
         base.HideBubble();
