@@ -355,7 +355,9 @@ public class TutorialObjective4 : TutorialItem
         animationGMO.transform.localScale = new Vector3(1.5f, 1.5f, 2f);
         RectTransform rect2 = animationGMO.GetComponent<RectTransform>();
         rect2.anchoredPosition = new Vector2(0, 0);
-        Animator ani = animationGMO.GetComponentInChildren<Animator>();
+        animationGMO.SetActive(true);
+        Animator ani = animationGMO.GetComponentInChildren<Animator>(true);
+        ani.gameObject.SetActive(true);
         ani.SetTrigger("Play");
     }
 
@@ -363,8 +365,8 @@ public class TutorialObjective4 : TutorialItem
     {
         if (animationGMO && animationGMO.activeSelf) {
         Animator ani = animationGMO.GetComponentInChildren<Animator>();
-            // Only the Animator's object is disabled, so a later play finds the instance but its
-            // animation stays hidden.
+            // Only the Animator's object is disabled; a later play finds the instance and
+            // re-enables it.
             ani.gameObject.SetActive(false);
         }
     }
