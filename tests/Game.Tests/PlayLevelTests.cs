@@ -403,7 +403,7 @@ public class PlayLevelTests
             fireball.count = 2;
             var plus10 = user.powerUps.Find(p => p.type == PowerUpType.Plus10Seconds);
             plus10.isSelected = true;
-            plus10.count = 1;
+            plus10.count = 2;
             user.powerUps.Find(p => p.type == PowerUpType.Ability_Viking).count = 1;
         });
         var items = Object.FindObjectsOfType<PowerUpSummonItem>().ToDictionary(i => i.powerUp.type, i => i.gameObject);
@@ -423,6 +423,15 @@ public class PlayLevelTests
         Assert.True(items[PowerUpType.Plus10Seconds].GetComponent<Button>().Press());
         host.Execute("wait 0.1");
         Assert.True(CountdownService.Instance.secondsLeft > left + 9);
+        Assert.Equal(1, UserService.Instance.user.powerUps.Find(p => p.type == PowerUpType.Plus10Seconds).count);
+
+        // It recharges over its casting time, 20 s, before each next use.
+        var plus10Button = items[PowerUpType.Plus10Seconds].GetComponent<Button>();
+        Assert.False(plus10Button.interactable);
+        host.Execute("wait 20");
+        Assert.True(plus10Button.Press());
+        host.Execute("wait 0.1");
+        Assert.False(plus10Button.interactable);
         Assert.Equal(0, UserService.Instance.user.powerUps.Find(p => p.type == PowerUpType.Plus10Seconds).count);
 
         Assert.True(items[PowerUpType.Ability_Viking].GetComponent<Button>().Press());
