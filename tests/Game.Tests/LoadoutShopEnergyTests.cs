@@ -25,7 +25,7 @@ public class LoadoutShopEnergyTests
     static List<PowerUpType> SelectedPowerUps() => User.powerUps.Where(p => p.isSelected).Select(p => p.type).ToList();
 
     [Fact]
-    public void Job16_ArmiesAreChosenAndRemovedInTheArmyListAndTheChoiceIsSaved()
+    public void ArmiesAreChosenAndRemovedInTheArmyListAndTheChoiceIsSaved()
     {
         var folder = Launch.NewSaveFolder();
         var host = Launch.AtMenu(folder);
@@ -49,7 +49,7 @@ public class LoadoutShopEnergyTests
     }
 
     [Fact]
-    public void Job17_TheNextArmyIsUnlockedForItsGoldAndShortGoldOpensTheShop()
+    public void TheNextArmyIsUnlockedForItsGoldAndShortGoldOpensTheShop()
     {
         var host = Launch.AtMenu();
         User.totalGold = 150;
@@ -71,7 +71,7 @@ public class LoadoutShopEnergyTests
     }
 
     [Fact]
-    public void Job18_AnArmysPageShowsItAndUpgradesItForTheLevelsPrice()
+    public void AnArmysPageShowsItAndUpgradesItForTheLevelsPrice()
     {
         var host = Launch.AtMenu();
         host.Execute("click ArmyButton");
@@ -97,7 +97,7 @@ public class LoadoutShopEnergyTests
     }
 
     [Fact]
-    public void Job19_PowerUpsWaitForLevelFiveThenUpToThreeAreChosenAndOneRemoved()
+    public void PowerUpsWaitForLevelFiveThenUpToThreeAreChosenAndOneRemoved()
     {
         var host = Launch.AtMenu();
         host.Execute("click PowerUpButton");
@@ -127,7 +127,7 @@ public class LoadoutShopEnergyTests
     }
 
     [Fact]
-    public void Job20_APowerUpIsBoughtFromItsRowAndItsPageWaitsForLevelSix()
+    public void APowerUpIsBoughtFromItsRowAndItsPageWaitsForLevelSix()
     {
         var host = Launch.AtMenu();
         host.Execute("click PowerUpButton");
@@ -150,7 +150,7 @@ public class LoadoutShopEnergyTests
     }
 
     [Fact]
-    public void Job15_TheCommanderIsUpgradedForGoldAndLiftsThePowerUpsAndItsArmies()
+    public void TheCommanderIsUpgradedForGoldAndLiftsThePowerUpsAndItsArmies()
     {
         var host = Launch.AtMenu();
         host.Execute("click CommanderButton");
@@ -176,7 +176,7 @@ public class LoadoutShopEnergyTests
     }
 
     [Fact]
-    public void Job22_AGoldPackIsAskedOfTheStoreAnswersUnpaidAndCreditsNothing()
+    public void AGoldPackIsAskedOfTheStoreAnswersUnpaidAndCreditsNothing()
     {
         var host = Launch.AtMenu();
         host.Execute("click ShopButton");
@@ -199,7 +199,7 @@ public class LoadoutShopEnergyTests
     }
 
     [Fact]
-    public void Job23_MeatIsRefilledAndItsStorageEnlargedForGoldFromTheShopAndTheItemsPage()
+    public void MeatIsRefilledAndItsStorageEnlargedForGoldFromTheShopAndTheItemsPage()
     {
         var host = Launch.AtMenu();
         User.energy = 2;
@@ -220,7 +220,7 @@ public class LoadoutShopEnergyTests
     }
 
     [Fact]
-    public void Job24_ShopPowerUpsSellAfterLevelFiveFromTheRowAndFromTheirPage()
+    public void ShopPowerUpsSellAfterLevelFiveFromTheRowAndFromTheirPage()
     {
         var host = Launch.AtMenu();
         host.Execute("click ShopButton");
@@ -252,7 +252,7 @@ public class LoadoutShopEnergyTests
     }
 
     [Fact]
-    public void Job26_MeatComesBackOverTimeWhileClosedAndWhileThePopupCountsDown()
+    public void MeatComesBackOverTimeWhileClosedAndWhileThePopupCountsDown()
     {
         var host = Returning(user =>
         {
@@ -276,7 +276,7 @@ public class LoadoutShopEnergyTests
     }
 
     [Fact]
-    public void Job25_27_StartingALevelWithNoMeatOpensThePopupWhichSellsAFullRefillOrOpensTheShopWhenGoldIsShort()
+    public void StartingALevelWithNoMeatOpensThePopupWhichSellsAFullRefillOrOpensTheShopWhenGoldIsShort()
     {
         var host = NoMeatPopup();
         var popup = host.Show();
@@ -299,7 +299,7 @@ public class LoadoutShopEnergyTests
     }
 
     [Fact]
-    public void Job28_AWatchedAdSpinsTheWheelOfFortuneWhichGivesGoldOrMeat()
+    public void AWatchedAdSpinsTheWheelOfFortuneWhichGivesGoldOrMeat()
     {
         var rewards = new Dictionary<string, (int gold, int meat)>
         {
