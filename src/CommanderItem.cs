@@ -123,9 +123,9 @@ public class CommanderItem : GenericItem<CommanderItem>
 
             // The first tutorial dims the CommanderButton, which must exist in the scene, and then
             // closes the selection panel.
-            GameObject ArmyBtnGO = GameObject.Find("CommanderButton");
-            Image armyBtnImg = ArmyBtnGO.GetComponent<Image>();
-            armyBtnImg.color = new Color(.3f, .3f, .3f);
+            GameObject commanderBtnGO = GameObject.Find("CommanderButton");
+            Image commanderBtnImg = commanderBtnGO.GetComponent<Image>();
+            commanderBtnImg.color = new Color(.3f, .3f, .3f);
             commanderSelectionPanel.GetComponent<CommanderSelectionPanel>().DestroyPanel();
 
         }

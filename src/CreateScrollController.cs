@@ -38,9 +38,9 @@ public class CreateScrollController : MonoBehaviour
                 GameObject go = Instantiate(elementPrefab);
 
                 ScrollListFriendsData element = go.GetComponent<ScrollListFriendsData>();
-                var jstr2 = (Dictionary<string, object>)entry;
+                var scoreEntry = (Dictionary<string, object>)entry;
 
-                var entryUser = jstr2["user"];
+                var entryUser = scoreEntry["user"];
 
                 // Pictures arrive asynchronously, so rows first appear without an image.
                 facebookService.GetPicture((GraphUtil.GetDataFromEntry(entryUser, "id")), (result) =>
@@ -52,7 +52,7 @@ public class CreateScrollController : MonoBehaviour
                 });
 
                 element.nameText.text = GraphUtil.GetDataFromEntry(entryUser, "name");
-                element.scoreText.text = GraphUtil.GetDataFromEntry(jstr2, "score");
+                element.scoreText.text = GraphUtil.GetDataFromEntry(scoreEntry, "score");
 
                 // The row is parented after its fields are filled; the list layout positions it.
                 go.transform.SetParent(contentPanel);
@@ -125,9 +125,9 @@ public class CreateScrollController : MonoBehaviour
         {
             
             // _sayac is never advanced, so every pass reads the first friend.
-            string test = GraphUtil.DeserializePictureURL(user.userFriends[_sayac]);
+            string pictureUrl = GraphUtil.DeserializePictureURL(user.userFriends[_sayac]);
 
-            StartCoroutine(GraphUtil.LoadImgEnumerator(test, (returnValue) =>
+            StartCoroutine(GraphUtil.LoadImgEnumerator(pictureUrl, (returnValue) =>
             {
                 Debug.Log("fff:" + returnValue);
             }));

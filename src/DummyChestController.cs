@@ -21,11 +21,11 @@ public class DummyChestController : MonoBehaviour
         {
             Debug.Log("PRESSED");
             isPressed = true;
-            StartCoroutine(DoTheThing());
+            StartCoroutine(PlayAndDestroy());
         }
     }
 
-    IEnumerator DoTheThing()
+    IEnumerator PlayAndDestroy()
     {
         chestAnimator.SetTrigger("Play");
         yield return new WaitForSeconds(3);

@@ -34,9 +34,9 @@ public class EnemyBuildingService : Singleton<EnemyBuildingService>
     {
         List<EnemyBuilding> enemyBuildings = new List<EnemyBuilding>();
         Object[] objects = Resources.LoadAll(path);
-        foreach (Object oo in objects)
+        foreach (Object asset in objects)
         {
-            enemyBuildings.Add(oo as EnemyBuilding);
+            enemyBuildings.Add(asset as EnemyBuilding);
         }
         // Sort relies on EnemyBuilding's own comparison; these are the shared assets, not copies.
         enemyBuildings.Sort();
@@ -58,9 +58,9 @@ public class EnemyBuildingService : Singleton<EnemyBuildingService>
     {
         List<EnemyBuilding> enemyBuildings = new List<EnemyBuilding>();
         Object[] objects = Resources.LoadAll(path);
-        foreach (Object oo in objects)
+        foreach (Object asset in objects)
         {
-            EnemyBuilding enemyBuilding = oo as EnemyBuilding;
+            EnemyBuilding enemyBuilding = asset as EnemyBuilding;
             // The black-and-white variant is loaded only together with a type's first colour load
             // here, so a type already cached by ReadPortrait gets no "_BW" entry.
             if (!portraits.ContainsKey(string.Empty + enemyBuilding.type))

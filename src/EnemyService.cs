@@ -30,9 +30,9 @@ public class EnemyService : Singleton<EnemyService>
     {
         List<Enemy> enemies = new List<Enemy>();
         Object[] objects = Resources.LoadAll(path);
-        foreach (Object oo in objects)
+        foreach (Object asset in objects)
         {
-            enemies.Add(oo as Enemy);
+            enemies.Add(asset as Enemy);
         }
         // Sort relies on Enemy's own comparison; the returned items are the shared assets.
         enemies.Sort();
@@ -52,9 +52,9 @@ public class EnemyService : Singleton<EnemyService>
     {
         List<Enemy> enemies = new List<Enemy>();
         Object[] objects = Resources.LoadAll(path);
-        foreach (Object oo in objects)
+        foreach (Object asset in objects)
         {
-            Enemy enemy = oo as Enemy;
+            Enemy enemy = asset as Enemy;
             // A type already cached through ReadPortrait is skipped, so its "_BW" variant is not
             // loaded.
             if (!portraits.ContainsKey(string.Empty + enemy.type))

@@ -131,8 +131,8 @@ public class EnemyTrapController : GenericUnitController<EnemyTrap>
                 // AI.
                 if (unitController.unit != null && unitController.unit.unitType == UnitType.Enemy && unitController.gameObject.layer == 10)
                 {
-                    EnemyController ar = unitController as EnemyController;
-                    ar.aiType = EnemyAiType1.Agressive;
+                    EnemyController enemyController = unitController as EnemyController;
+                    enemyController.aiType = EnemyAiType1.Agressive;
                 }
 
             }
@@ -283,16 +283,16 @@ public class EnemyTrapController : GenericUnitController<EnemyTrap>
             army.isInControlRestrictionZone = true;
 
             Transform armyBodyTransform = armyBodyGameObj.transform;
-            Vector2 thisObjTransform = gameObject.transform.position;
+            Vector2 trapPosition = gameObject.transform.position;
             // Vertical offset of the foot collider below the body, used to put the body on the
             // slider's axis when it slides left or right.
-            float armyBodyDistance = thisObjTransform.y - colliderGameObj.transform.localPosition.y;
+            float armyBodyDistance = trapPosition.y - colliderGameObj.transform.localPosition.y;
 
             // Up or down sliders keep the unit's height and snap it to the slider's x; left or
             // right sliders snap it to a fixed height.
             if (enemyTrap.direction == UnitDirection.Up || enemyTrap.direction == UnitDirection.Down)
             {
-                armyBodyTransform.position = new Vector2(thisObjTransform.x, armyBodyTransform.position.y);
+                armyBodyTransform.position = new Vector2(trapPosition.x, armyBodyTransform.position.y);
 
             }
             else

@@ -30,9 +30,9 @@ public class EnemyTrapService : Singleton<EnemyTrapService>
     {
         List<EnemyTrap> enemyTraps = new List<EnemyTrap>();
         Object[] objects = Resources.LoadAll(path);
-        foreach (Object oo in objects)
+        foreach (Object asset in objects)
         {
-            enemyTraps.Add(oo as EnemyTrap);
+            enemyTraps.Add(asset as EnemyTrap);
         }
         // Sort relies on EnemyTrap's own comparison; the returned items are the shared assets.
         enemyTraps.Sort();
@@ -52,9 +52,9 @@ public class EnemyTrapService : Singleton<EnemyTrapService>
     {
         List<Army> armies = new List<Army>();
         Object[] objects = Resources.LoadAll(path);
-        foreach (Object oo in objects)
+        foreach (Object asset in objects)
         {
-            EnemyTrap enemyTrap = oo as EnemyTrap;
+            EnemyTrap enemyTrap = asset as EnemyTrap;
             // Colour and "_BW" sprites are cached together, only for types not yet in the cache.
             if (!portraits.ContainsKey(string.Empty + enemyTrap.type))
             {

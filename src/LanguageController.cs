@@ -344,19 +344,19 @@ LanguageList2.Add(new DictionaryNode2(130,"Your skills will be tested if you hav
         {
             // Never null at this point, because Any has just confirmed that a matching entry
             // exists.
-            DictionaryNode bb = LanguageList.FirstOrDefault(q => q.Key == s);
+            DictionaryNode node = LanguageList.FirstOrDefault(q => q.Key == s);
             // The language is read from the user service on every call rather than cached. A
             // language change therefore takes effect at the next lookup. Text that has already
             // been fetched is not refreshed.
             switch (Singleton<UserService>.Instance.user.language)
             {
                 case Language.English:
-                    return bb.English;
+                    return node.English;
                 case Language.Turkish:
-                    return bb.Turkish;
+                    return node.Turkish;
                 // Any language value other than English or Turkish falls back to the English text.
                 default:
-                    return bb.English;
+                    return node.English;
             }
             
         }

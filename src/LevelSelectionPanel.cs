@@ -123,8 +123,8 @@ public class LevelSelectionPanel : GenericPanel
         {
             // The first matching entry stands in for the whole group; it only supplies the key
             // passed to the service.
-            var st = level.enemies.Find(f => f.type == result.Type && f.levelNo == result.LevelNo);
-            Enemy enemy = Singleton<EnemyService>.Instance.Read(st.type, st.levelNo);
+            var levelEnemy = level.enemies.Find(f => f.type == result.Type && f.levelNo == result.LevelNo);
+            Enemy enemy = Singleton<EnemyService>.Instance.Read(levelEnemy.type, levelEnemy.levelNo);
             var i_enemyItem = navigation.InstantinateItem(enemyItem, new Vector2(0, 0), enemyParent);
             var enemyItemScript = i_enemyItem.GetComponent<EnemyItem>();
             enemyItemScript.enemy = enemy;
@@ -146,8 +146,8 @@ public class LevelSelectionPanel : GenericPanel
         foreach (var result in groupByQuery)
         {
 
-            var st = level.enemyBuildings.Find(f => f.type == result.Type && f.levelNo == result.LevelNo);
-            EnemyBuilding enemyBuilding = Singleton<EnemyBuildingService>.Instance.Read(st.type, st.levelNo);
+            var levelEnemyBuilding = level.enemyBuildings.Find(f => f.type == result.Type && f.levelNo == result.LevelNo);
+            EnemyBuilding enemyBuilding = Singleton<EnemyBuildingService>.Instance.Read(levelEnemyBuilding.type, levelEnemyBuilding.levelNo);
 
             // Non-attackable buildings and the two broken goblin fence types get no row, though
             // they still belong to the level's list.
@@ -175,8 +175,8 @@ public class LevelSelectionPanel : GenericPanel
                            };
         foreach (var result in groupByQuery)
         {
-            var st = level.enemyTraps.Find(f => f.type == result.Type && f.levelNo == result.LevelNo);
-            EnemyTrap enemyTrap = Singleton<EnemyTrapService>.Instance.Read(st.type, st.levelNo);
+            var levelEnemyTrap = level.enemyTraps.Find(f => f.type == result.Type && f.levelNo == result.LevelNo);
+            EnemyTrap enemyTrap = Singleton<EnemyTrapService>.Instance.Read(levelEnemyTrap.type, levelEnemyTrap.levelNo);
             var i_enemyTrapItem = navigation.InstantinateItem(enemyTrapItem, new Vector2(0, 0), enemyParent);
             var enemyTrapScript = i_enemyTrapItem.GetComponent<EnemyTrapItem>();
             enemyTrapScript.enemyTrap = enemyTrap;

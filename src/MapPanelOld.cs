@@ -149,14 +149,14 @@ public class MapPanelOld : GenericPanel
 
         if (isCommanderUpgrade)
         {
-            float newVal = gameService.PingPongValue(Time.time);
-            commanderUpgradeImage.transform.localScale = new Vector2(1 + newVal, 1 + newVal);
+            float scale = gameService.PingPongValue(Time.time);
+            commanderUpgradeImage.transform.localScale = new Vector2(1 + scale, 1 + scale);
         }
 
         if (isArmyUpgrade)
         {
-            float num2 = gameService.PingPongValue(Time.time);
-            upgradeImage.transform.localScale = new Vector2(1 + num2, 1 + num2);
+            float scale = gameService.PingPongValue(Time.time);
+            upgradeImage.transform.localScale = new Vector2(1 + scale, 1 + scale);
         }
         if (Input.GetKeyUp(KeyCode.L ))
         {

@@ -94,7 +94,7 @@ public class PowerUpPanel : GenericPanel
     private void ReadDatas()
     {
         powerUp = powerUpService.Read(powerUp.type);
-        UserPowerUp UpowerU = user.powerUps.Find(item => item.type == powerUp.type);
+        UserPowerUp userPowerUp = user.powerUps.Find(item => item.type == powerUp.type);
         image.sprite = powerUpService.ReadPortrait(powerUp.type);
         // Turkish users get the Tr name and description; every other language gets the default
         // ones.

@@ -55,17 +55,17 @@ public class PowerUpSelectionPanel : GenericPanel
     {
 
         navigation.ClearChildObjects(selectPowerUpParent);
-        foreach (UserPowerUp temp in userService.user.powerUps)
+        foreach (UserPowerUp userPowerUp in userService.user.powerUps)
         {
-            if (!temp.isSelected)
+            if (!userPowerUp.isSelected)
             {
-                PowerUp back = powerUpService.Read(temp.type);
+                PowerUp powerUp = powerUpService.Read(userPowerUp.type);
 
                 // ignore abilities
-                if (back.isAbility)
+                if (powerUp.isAbility)
                     continue;
 
-                if (back.userType == UnitType.EnemyBoss)
+                if (powerUp.userType == UnitType.EnemyBoss)
                 {
                     continue;
                 }
@@ -73,9 +73,9 @@ public class PowerUpSelectionPanel : GenericPanel
 
                 GameObject item = navigation.InstantinateItem(powerUpItem, new Vector2(0, 0), selectPowerUpParent);
                 PowerUpItem itemScript = item.GetComponent<PowerUpItem>();
-                itemScript.userPowerUp = temp;
-                itemScript.powerUp = back;
-                if (temp.isUnlocked == true)
+                itemScript.userPowerUp = userPowerUp;
+                itemScript.powerUp = powerUp;
+                if (userPowerUp.isUnlocked == true)
                     itemScript.hasUseButton = true;
                 else
                     itemScript.hasUnlockButton = true;
@@ -91,14 +91,14 @@ public class PowerUpSelectionPanel : GenericPanel
     {
 
         navigation.ClearChildObjects(selectedPowerUpParent);
-        foreach (UserPowerUp temp in userService.user.powerUps)
+        foreach (UserPowerUp userPowerUp in userService.user.powerUps)
         {
-            if (temp.isSelected)
+            if (userPowerUp.isSelected)
             {
                 GameObject item = navigation.InstantinateItem(powerUpItem, new Vector2(0, 0), selectedPowerUpParent);
                 PowerUpItem itemScript = item.GetComponent<PowerUpItem>();
-                itemScript.userPowerUp = temp;
-                itemScript.powerUp = powerUpService.Read(temp.type);
+                itemScript.userPowerUp = userPowerUp;
+                itemScript.powerUp = powerUpService.Read(userPowerUp.type);
                 itemScript.hasRemoveButton = true;
                 itemScript.powerUpSelectionPanel = this.gameObject;
             }

@@ -102,8 +102,8 @@ public class TutorialObjective3 : TutorialItem
         {
             // The arrow pulses between 1.5 and 1.5 plus the ping-pong value; the check on
             // indicatorArrow skips the pulse while the current arrow is destroyed.
-            float g = Singleton<GameService>.Instance.PingPongValue(Time.time);
-            indicatorArrow.transform.localScale = new Vector2(1.5f + g, 1.5f + g);
+            float scale = Singleton<GameService>.Instance.PingPongValue(Time.time);
+            indicatorArrow.transform.localScale = new Vector2(1.5f + scale, 1.5f + scale);
         }
 
         base.Update();
@@ -234,9 +234,9 @@ public class TutorialObjective3 : TutorialItem
             // with timeScale at zero.
             case 0:
                 GameObject powerUpButton = GameObject.Find("PowerUpButton");
-                Image hl2 = powerUpButton.GetComponent<Image>();
+                Image powerUpButtonImage = powerUpButton.GetComponent<Image>();
                 ActivateTargetButton(powerUpButton);
-                hl2.color = new Color(1, 1, 1);
+                powerUpButtonImage.color = new Color(1, 1, 1);
                 yield return new WaitForSecondsRealtime(0.1f);
                 StartCoroutine(Hide());
                 ShowIndicatorArrow(powerUpButton);
