@@ -43,12 +43,11 @@ public class AppRequestsPanel : MonoBehaviour {
         if (facebookService.IsLoggedIn()) {
             listScore();
 
-            foreach (Dictionary<string, object> item in user.requestLists) {
+            foreach (Dictionary<string, object> entry in user.requestLists) {
 
                 GameObject requestPrefab = Instantiate(requestPrefabs, Vector3.zero, Quaternion.identity);
                 ScrollListFBRequestData fbData = requestPrefab.GetComponent<ScrollListFBRequestData>();
 
-                Dictionary<string, object> entry = (Dictionary<string, object>)item;
                 Dictionary<string, object> from = (Dictionary<string, object>)entry["from"];
                 string message = GraphUtil.GetDataFromEntry(entry, "data");
 

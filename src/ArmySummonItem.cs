@@ -154,10 +154,7 @@ public class ArmySummonItem : GenericSummonItem
 
     public override void Enable(GameObject gmo = null)
     {
-        Animator anim;
-        anim = GetComponent<Animator>();
-
-        anim.SetTrigger("Play");
+        GetComponent<Animator>().SetTrigger("Play");
 
         GetComponent<Button>().interactable = true;
 

@@ -203,7 +203,7 @@ public class CharacterCanvasController : MonoBehaviour
         try
         {
             
-            Text dText = Instantiate(DamageText) as Text;
+            Text dText = Instantiate(DamageText);
             if (frontCanvas != null)
             {
                 dText.transform.SetParent(frontCanvas.transform);

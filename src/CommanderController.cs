@@ -40,7 +40,7 @@ public class CommanderController : MonoBehaviour
     {
         // The spawn position is reapplied as localPosition below so it is read relative to
         // commanderParent.
-        commanderGo = Instantiate(commander.commanderPrefab, commander.position, Quaternion.identity, commanderParent.transform) as GameObject;
+        commanderGo = Instantiate(commander.commanderPrefab, commander.position, Quaternion.identity, commanderParent.transform);
         commanderGo.transform.localPosition = commander.position;
         animator = commanderGo.GetComponent<Animator>();
         Idle();

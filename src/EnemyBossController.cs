@@ -169,7 +169,7 @@ public class EnemyBossController : MonoBehaviour
         
             // The target and powerUp are set on the shared bullet after it is handed over, so they
             // apply to earlier shots too.
-            bulletGO = Instantiate(bullet.bulletPrefab, bullet.startPosition, new Quaternion()) as GameObject;
+            bulletGO = Instantiate(bullet.bulletPrefab, bullet.startPosition, new Quaternion());
             BulletController bulletController = bulletGO.GetComponent<BulletController>();
             bulletController.bullet = bullet;
             bullet.target = target;

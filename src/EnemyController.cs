@@ -161,8 +161,8 @@ public class EnemyController : GenericUnitController<Enemy> {
 
         if (enemy.type != EnemyType.GoblinBonus)
         {
-            var foundGameObject = (GameObject)null;
-            var distance = (float)0;
+            GameObject foundGameObject = null;
+            float distance = 0f;
 
             switch (aiType)
             {

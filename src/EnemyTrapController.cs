@@ -198,7 +198,7 @@ public class EnemyTrapController : GenericUnitController<EnemyTrap>
             sound.PlayUnitSound(enemyTrap, SoundType.Attack);
             animationService.PlayAnimation(animator, AnimationType.Attack);
 
-            Singleton<GameService>.Instance.AreaDamage(transform.position, (float)enemyTrap.attackRange,
+            Singleton<GameService>.Instance.AreaDamage(transform.position, enemyTrap.attackRange,
                 enemyTrap.attackPoint, Constants.groundAlliesLayerMask);
         }
 

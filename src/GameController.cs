@@ -473,10 +473,10 @@ public class GameController : MonoBehaviour
       
       if (levelService.level.levelType == LevelType.Normal)
         {
-            var back = Instantiate(background01Prefab, Vector2.zero, Quaternion.identity);
+            Instantiate(background01Prefab, Vector2.zero, Quaternion.identity);
 
         } else if (levelService.level.levelType == LevelType.Nirvana) {
-            var spaceBackgroundSpot = Instantiate(background02Prefab, Vector2.zero, Quaternion.identity);
+            Instantiate(background02Prefab, Vector2.zero, Quaternion.identity);
 
         }
 

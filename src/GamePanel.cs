@@ -324,8 +324,7 @@ public class GamePanel : GenericPanel
         selectedSummonItemType = type;
         if (type == SummonItemType.Army)
         {
-            ArmySummonItem temp2 = selectedSummonItem.GetComponent<ArmySummonItem>();
-            armySummonTemp = temp2;
+            armySummonTemp = selectedSummonItem.GetComponent<ArmySummonItem>();
             inputManager.isDragOn = false;
             gameController.ShowBridges();
 

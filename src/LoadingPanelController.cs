@@ -62,8 +62,7 @@ public class LoadingPanelController : GenericPanel
         {
             // Async progress stops at 0.9 until activation, so dividing by 0.9 maps that to a full
             // bar; e.g. 0.45 shows as 0.5.
-            var loadingPerc = Mathf.Clamp01(sceneLoading.progress / .9f);
-            loadingBar.value = loadingPerc;
+            loadingBar.value = Mathf.Clamp01(sceneLoading.progress / .9f);
             yield return 0;
         }
         yield return new WaitForEndOfFrame();

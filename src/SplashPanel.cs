@@ -50,8 +50,7 @@ public class SplashPanel : MonoBehaviour
         AsyncOperation sceneLoading = UnityEngine.SceneManagement.SceneManager.LoadSceneAsync("MenuScene",UnityEngine.SceneManagement.LoadSceneMode.Single);
         while (!sceneLoading.isDone)
         {
-            float loadingPerc = Mathf.Clamp01(sceneLoading.progress);
-            slider.value = loadingPerc;
+            slider.value = Mathf.Clamp01(sceneLoading.progress);
             yield return null;
         }
         yield return sceneLoading;

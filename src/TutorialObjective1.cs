@@ -142,11 +142,11 @@ public class TutorialObjective1: TutorialItem {
 	public override void CreateBubble () {
 		// Both of the first two buttons in the bubble advance the tutorial; the prefab needs at
 		// least two Button children.
-		buttonGmo = Instantiate(bubbleButton) as GameObject;
+		buttonGmo = Instantiate(bubbleButton);
 		Button[] buttons = buttonGmo.GetComponentsInChildren<Button>();
 		buttons[0].onClick.AddListener(OnItemClick);
 		buttons[1].onClick.AddListener(OnItemClick);
-		wizardGmo = Instantiate(wizardGmoPrefab) as GameObject;
+		wizardGmo = Instantiate(wizardGmoPrefab);
 		wizardGmo.transform.SetParent(GameObject.Find("PanelCanvas").transform);
 		wizardGmo.transform.localScale = new Vector3(1.2f, 1.2f, 1.2f);
 		RectTransform rT = wizardGmo.GetComponent<RectTransform>();

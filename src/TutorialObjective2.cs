@@ -69,7 +69,7 @@ public class TutorialObjective2 : TutorialItem {
 	}
 
 	public override void CreateBubble () {
-		buttonGmo = Instantiate(bubbleButton) as GameObject;
+		buttonGmo = Instantiate(bubbleButton);
 		Button[] buttons = buttonGmo.GetComponentsInChildren<Button>();
 		buttons[0].onClick.AddListener(OnItemClick);
 		buttons[1].onClick.AddListener(OnItemClick);

@@ -140,7 +140,7 @@ public class TutorialObjective3 : TutorialItem
         GetTextandImage();
         buttonGmo.transform.SetParent(GameObject.Find("ConstantCanvas").transform);
         buttonGmo.transform.localScale = new Vector3(1f, 1f, 1f);
-        buttonGmo.transform.localPosition = (Vector3)Constants.bubblePos;
+        buttonGmo.transform.localPosition = Constants.bubblePos;
         StartCoroutine(Show());
         base.CreateBubble();
     }

@@ -109,7 +109,7 @@ public class TutorialObjective4 : TutorialItem
         tutorialImage.preserveAspect = true;
         buttonGmo.transform.SetParent(GameObject.Find("ConstantCanvas").transform);
         buttonGmo.transform.localScale = new Vector3(1f, 1f, 1f);
-        buttonGmo.transform.localPosition = (Vector3)Constants.bubblePos;
+        buttonGmo.transform.localPosition = Constants.bubblePos;
         StartCoroutine(Show());
         base.CreateBubble();
     }
