@@ -101,7 +101,7 @@ public class CharacterCanvasController : MonoBehaviour
         if (hpBarCreated)
         {
            
-            // At or below zero the bar only empties; its colour stays the last one set.
+            // Below zero the bar only empties; its colour stays the last one set.
             if (currentHP < 0)
             {
                 hpBarFillImage.fillAmount = 0;

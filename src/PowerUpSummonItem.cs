@@ -91,7 +91,7 @@ public class PowerUpSummonItem : GenericSummonItem {
 			if (this.game.status != GameStatus.Paused) {
 
 				if (this.userPowerUp.count > 0 && this.powerUp.useType != PowerUpUseType.None) {
-					//For tutorial case, player cannot use viking sword and wizard's scepter before level 5.
+					//For tutorial case, player cannot use viking sword and wizard's scepter up to level 5, nor on level 10.
 					if (this.userPowerUp.type == PowerUpType.Ability_Viking ||
 						this.userPowerUp.type == PowerUpType.Ability_Wizard) {
 						if (Singleton<LevelService>.Instance.level.id <= 5 || Singleton<LevelService>.Instance.level.id == 10) {
