@@ -345,17 +345,12 @@ public class GamePanel : GenericPanel
                     gameController.HideBridges();
                     // An instant power-up keeps one scale coroutine, which is stopped and
                     // started afresh when clicked again.
-                    if (powerupScale == null)
-                    {
-                        powerupScale = PowerUpScale();
-                        StartCoroutine(powerupScale);
-                    }
-                    else
+                    if (powerupScale != null)
                     {
                         StopCoroutine(powerupScale);
-                        powerupScale = PowerUpScale();
-                        StartCoroutine(powerupScale);
                     }
+                    powerupScale = PowerUpScale();
+                    StartCoroutine(powerupScale);
 
                     break;
                 case PowerUpUseType.Dragg:

@@ -420,13 +420,13 @@ public class PlayLevelTests
         Assert.Equal(1, UserService.Instance.user.powerUps.Find(p => p.type == PowerUpType.Fireball).count);
 
         float left = CountdownService.Instance.secondsLeft;
-        Assert.True(items[PowerUpType.Plus10Seconds].GetComponent<Button>().Press());
+        var plus10Button = items[PowerUpType.Plus10Seconds].GetComponent<Button>();
+        Assert.True(plus10Button.Press());
         host.Execute("wait 0.1");
         Assert.True(CountdownService.Instance.secondsLeft > left + 9);
         Assert.Equal(1, UserService.Instance.user.powerUps.Find(p => p.type == PowerUpType.Plus10Seconds).count);
 
         // It recharges over its casting time, 20 s, before each next use.
-        var plus10Button = items[PowerUpType.Plus10Seconds].GetComponent<Button>();
         Assert.False(plus10Button.interactable);
         host.Execute("wait 20");
         Assert.True(plus10Button.Press());
