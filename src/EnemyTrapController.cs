@@ -240,9 +240,6 @@ public class EnemyTrapController : GenericUnitController<EnemyTrap>
 
             attackTempSpeed = army.army.firstAttackSpeed * 2;
             attackTempSpeedPeak = army.army.firstAttackSpeedPeak * 2;
-            // The doubled peak is also written back into the first peak value, so a later restore
-            // from that first value keeps the doubled number.
-            army.army.firstAttackSpeedPeak = attackTempSpeedPeak;
             army.army.attackSpeedPeak = attackTempSpeedPeak;
             army.unit.attackSpeed = attackTempSpeed;
 

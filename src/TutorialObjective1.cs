@@ -235,7 +235,9 @@ public class TutorialObjective1: TutorialItem {
 				}
 				yield return new WaitForSecondsRealtime(0.1f);
 				StartCoroutine(Hide());
-				ShowIndicatorArrow(mItem.gameObject);
+				if (mItem) {
+					ShowIndicatorArrow(mItem.gameObject);
+				}
 				break;
 
 			case 3:
